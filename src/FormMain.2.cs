@@ -12,37 +12,27 @@ namespace wangpanjiexi5._0 {
 	using System.Net.Sockets;
 	using System.Reflection;
 
-	using wangpanjiexi5._0.构造函数;
 	using wangpanjiexi5._0.数据结构.队列;
 	using wangpanjiexi5._0.其他.格式化转换;
 	using wangpanjiexi5._0.其他.时间;
-	using wangpanjiexi5._0.实现类.datatable.具体委托方法.克隆DataTable;
 	using wangpanjiexi5._0.实现类.datatable.具体委托方法.读取XML;
 	using wangpanjiexi5._0.实现类.datatable.具体委托方法.写入XML;
 	using wangpanjiexi5._0.实现类.List.文件.读取XML;
 	using wangpanjiexi5._0.实现类.List.文件.写入XML;
 	
 	using wangpanjiexi5._0.接口.datatable接口;
-	using wangpanjiexi5._0.信息集合.界面复位;	
 	using wangpanjiexi5._0.信息集合.显示信息.自动刷分;	
 	using wangpanjiexi5._0.信息集合.显示信息.窗体;	
-	using wangpanjiexi5._0.信息集合.读取配置;
-	using wangpanjiexi5._0.信息集合.控制文件;
-	using wangpanjiexi5._0.信息集合.常量;
 	using wangpanjiexi5._0.信息集合.配置信息;
 	using wangpanjiexi5._0.信息集合.用户信息.最上登录;	
 	using wangpanjiexi5._0.信息集合.用户信息.自动刷分;
 	using wangpanjiexi5._0.信息集合.线程信息;
-	using wangpanjiexi5._0.信息集合.组合信息;	
 	
 	using wangpanjiexi5._0.网页交互.具体交互;
 	using wangpanjiexi5._0.网页交互.网页过滤.过滤方法;
 	using wangpanjiexi5._0.网页交互.网页过滤.转换格式;
-	using wangpanjiexi5._0.网页交互.网页过滤.网页文本;
 	
-	using wangpanjiexi5._0.配置;
 	
-	using wangpanjiexi5._0.ftp交互;
 
 	public partial class FormMain : Form {
 		
@@ -130,8 +120,8 @@ void collectSourcesEnforce_2(string user_id, TextBox rtboxInfo1) {
 					case 0:
 						thread_forOne_messsages_lingshi.sha1 = array[0].ToString();
 						break;
-					case 1:
-						thread_forOne_messsages_lingshi.file_size = array[1].ToString();
+					case 6:
+						thread_forOne_messsages_lingshi.file_size = array[6].ToString();
 						break;
 					case 2:
 						thread_forOne_messsages_lingshi.source_name = array[2].ToString();
@@ -271,7 +261,7 @@ void button30_Click(object sender, EventArgs e) {
 }
 
 void button35_Click(object sender, EventArgs e) {
-	Thread copyThread = new Thread(new ThreadStart(copySourcesMessages_control));
+	Thread copyThread = new Thread(new ThreadStart(getRecordSourcesClick));
 	copyThread.Start();
 }
 

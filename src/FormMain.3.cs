@@ -6,7 +6,6 @@ using System.Data;
 using wangpanjiexi5._0.实现类.datatable.具体委托方法.写入XML;
 using wangpanjiexi5._0.实现类.datatable.具体委托方法.写入TXT;
 using wangpanjiexi5._0.接口.datatable委托接口;
-using wangpanjiexi5._0.信息集合.路径地址.txt名字类;
 using wangpanjiexi5._0.信息集合.用户信息.自动刷分;
 
 namespace wangpanjiexi5._0

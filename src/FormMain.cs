@@ -14,6 +14,7 @@ namespace wangpanjiexi5._0
     using 信息集合.解析信息;
     using 信息集合.显示信息.窗体;
     using 信息集合.显示信息.datatable;
+    using 信息集合.显示信息.自动刷分;
     using 其他.读写ini;
     using wangpanjiexi5._0.实现类.List.文件.读取XML;
     using wangpanjiexi5._0.接口.控制接口;
@@ -297,6 +298,7 @@ namespace wangpanjiexi5._0
         private Button button40;
         private Button button42;
         private Button button43;
+        private Button button35;
         private Button button7;
         private Panel panel9;
         private CheckBox pzFriends;
@@ -814,6 +816,314 @@ namespace wangpanjiexi5._0
 
         #endregion (2)
 
+        #region 登陆与自动操作 (2)
+
+        private void login_changelbfm_0(TextBox rtboxInfo, string username)
+        {
+            ChangeLBFM(username + auto115operate_TextBox.loginMessage_0, rtboxInfo);
+        }
+
+        private void login_changelbfm_1(TextBox rtboxInfo, string username)
+        {
+            ChangeLBFM(username + auto115operate_TextBox.loginMessage_1, rtboxInfo);
+        }
+
+        private void login_changelbfm_2(TextBox rtboxInfo, string username)
+        {
+            ChangeLBFM(username + auto115operate_TextBox.loginMessage_2, rtboxInfo);
+        }
+
+        private void login_changelbfm_3(TextBox rtboxInfo, string username)
+        {
+            ChangeLBFM(username + auto115operate_TextBox.loginMessage_3, rtboxInfo);
+        }
+
+        private void netNotConnect_changelbfm_0(TextBox rtboxInfo)
+        {
+            ChangeLBFM(FormMainMessages_TextBox.netNotConnectMessage_0, rtboxInfo);
+        }
+
+        private void automaticOperate_changelbfm_0(TextBox rtboxInfo)
+        {
+            ChangeLBFM(FormMainMessages_TextBox.automaticOperateMessage_0, rtboxInfo);
+        }
+
+        private void automaticOperate_changelbfm_1(TextBox rtboxInfo)
+        {
+            ChangeLBFM(FormMainMessages_TextBox.automaticOperateMessage_1, rtboxInfo);
+        }
+
+        private void automaticOperate_changelbfm_2(TextBox rtboxInfo)
+        {
+            ChangeLBFM(FormMainMessages_TextBox.automaticOperateMessage_2, rtboxInfo);
+        }
+
+        private void automaticOperate_changelbfm_5(TextBox rtboxInfo)
+        {
+            ChangeLBFM(FormMainMessages_TextBox.automaticOperateMessage_5, rtboxInfo);
+        }
+
+        private void automaticOperate_changelbfm_100(TextBox rtboxInfo)
+        {
+            ChangeLBFM(FormMainMessages_TextBox.automaticOperateMessage_100, rtboxInfo);
+        }
+
+        private void getSpace_changelbfm_0(TextBox rtboxInfo, string username)
+        {
+            ChangeLBFM(username + auto115operate_TextBox.getSpaceMessage_0, rtboxInfo);
+        }
+
+        private void getSpace_changelbfm_1(TextBox rtboxInfo, string username, string picked)
+        {
+            ChangeLBFM(username + auto115operate_TextBox.getSpaceMessage_1 + picked, rtboxInfo);
+        }
+
+        private void getSpace_changelbfm_2(TextBox rtboxInfo, string username)
+        {
+            ChangeLBFM(username + auto115operate_TextBox.getSpaceMessage_2, rtboxInfo);
+        }
+
+        private void xuqiSpace_changelbfm_0(TextBox rtboxInfo)
+        {
+            ChangeLBFM(auto115operate_TextBox.xuqiSpaceMessage_0, rtboxInfo);
+        }
+
+        private void xuqiSpace_changelbfm_3(TextBox rtboxInfo, string name)
+        {
+            ChangeLBFM(name + auto115operate_TextBox.xuqiSpaceMessage_3, rtboxInfo);
+        }
+
+        private void xuqiSpace_changelbfm_6(TextBox rtboxInfo)
+        {
+            ChangeLBFM(auto115operate_TextBox.xuqiSpaceMessage_6, rtboxInfo);
+        }
+
+        private void xuqiSpace_changelbfm_1(TextBox rtboxInfo, string name)
+        {
+            ChangeLBFM(name + auto115operate_TextBox.xuqiSpaceMessage_1, rtboxInfo);
+        }
+
+        private void xuqiSpace_changelbfm_2(TextBox rtboxInfo, string name)
+        {
+            ChangeLBFM(name + auto115operate_TextBox.xuqiSpaceMessage_2, rtboxInfo);
+        }
+
+        private void xuqiSpace_changelbfm_7(TextBox rtboxInfo, string name)
+        {
+            ChangeLBFM(name + auto115operate_TextBox.xuqiSpaceMessage_7, rtboxInfo);
+        }
+
+        private void xuqiSpace_changelbfm_8(TextBox rtboxInfo, string name)
+        {
+            ChangeLBFM(name + auto115operate_TextBox.xuqiSpaceMessage_8, rtboxInfo);
+        }
+
+        private void fileUpload_changelbfm_0(TextBox rtboxInfo)
+        {
+            ChangeLBFM(auto115operate_TextBox.fileUploadMessage_0, rtboxInfo);
+        }
+
+        private void fileUpload_changelbfm_1(TextBox rtboxInfo, int row)
+        {
+            ChangeLBFM(row + auto115operate_TextBox.fileUploadMessage_1, rtboxInfo);
+        }
+
+        private void fileUpload_changelbfm_2(TextBox rtboxInfo, int row)
+        {
+            ChangeLBFM(row + auto115operate_TextBox.fileUploadMessage_2, rtboxInfo);
+        }
+
+        private void fileUpload_changelbfm_3(TextBox rtboxInfo)
+        {
+            ChangeLBFM(auto115operate_TextBox.fileUploadMessage_3, rtboxInfo);
+        }
+
+        private void deleteUploadFile_changelbfm_0(TextBox rtboxInfo)
+        {
+            ChangeLBFM(auto115operate_TextBox.deleteUploadFileMessage_0, rtboxInfo);
+        }
+
+        private void deleteUploadFile_changelbfm_1(TextBox rtboxInfo, int row)
+        {
+            ChangeLBFM(row + auto115operate_TextBox.deleteUploadFileMessage_1, rtboxInfo);
+        }
+
+        private void deleteUploadFile_changelbfm_2(TextBox rtboxInfo, int row)
+        {
+            ChangeLBFM(row + auto115operate_TextBox.deleteUploadFileMessage_2, rtboxInfo);
+        }
+
+        private void deleteUploadFile_changelbfm_3(TextBox rtboxInfo)
+        {
+            ChangeLBFM(auto115operate_TextBox.deleteUploadFileMessage_3, rtboxInfo);
+        }
+
+        private void loginToForum_changelbfm_0(TextBox rtboxInfo, string username)
+        {
+            ChangeLBFM(username + auto115operate_TextBox.loginToForumMessage_0, rtboxInfo);
+        }
+
+        private void loginToForum_changelbfm_1(TextBox rtboxInfo, string username)
+        {
+            ChangeLBFM(username + auto115operate_TextBox.loginToForumMessage_1, rtboxInfo);
+        }
+
+        private void loginToMarket_changelbfm_0(TextBox rtboxInfo, string username)
+        {
+            ChangeLBFM(username + auto115operate_TextBox.loginToMarketMessage_0, rtboxInfo);
+        }
+
+        private void loginToMarket_changelbfm_1(TextBox rtboxInfo, string username)
+        {
+            ChangeLBFM(username + auto115operate_TextBox.loginToMarketMessage_1, rtboxInfo);
+        }
+
+        private void useMarket_changelbfm_0(TextBox rtboxInfo)
+        {
+            ChangeLBFM(auto115operate_TextBox.useMarketMessage_0, rtboxInfo);
+        }
+
+        private void useMarket_changelbfm_1(TextBox rtboxInfo, string weather)
+        {
+            ChangeLBFM(auto115operate_TextBox.useMarketMessage_1 + ":" + weather, rtboxInfo);
+        }
+
+        private void useMarket2_changelbfm_0(TextBox rtboxInfo)
+        {
+            ChangeLBFM(auto115operate_TextBox.useMarket2Message_0, rtboxInfo);
+        }
+
+        private void useMarket2_changelbfm_1(TextBox rtboxInfo, string joke)
+        {
+            ChangeLBFM(auto115operate_TextBox.useMarket2Message_1 + ":" + joke, rtboxInfo);
+        }
+
+        private void loginToCenter_changelbfm_0(TextBox rtboxInfo, string username)
+        {
+            ChangeLBFM(username + auto115operate_TextBox.loginToCenterMessage_0, rtboxInfo);
+        }
+
+        private void loginToCenter_changelbfm_1(TextBox rtboxInfo, string username)
+        {
+            ChangeLBFM(username + auto115operate_TextBox.loginToCenterMessage_1, rtboxInfo);
+        }
+
+        private void addFriend_changelbfm_0(TextBox rtboxInfo, string friend)
+        {
+            ChangeLBFM(friend + auto115operate_TextBox.addFriendMessage_0, rtboxInfo);
+        }
+
+        private void addFriend_changelbfm_1(TextBox rtboxInfo, string friend)
+        {
+            ChangeLBFM(friend + auto115operate_TextBox.addFriendMessage_1, rtboxInfo);
+        }
+
+        private void addFriend_changelbfm_2(TextBox rtboxInfo, string friend)
+        {
+            ChangeLBFM(friend + auto115operate_TextBox.addFriendMessage_2, rtboxInfo);
+        }
+
+        private void addFriend_changelbfm_5(TextBox rtboxInfo, string friend)
+        {
+            ChangeLBFM(friend + auto115operate_TextBox.addFriendMessage_5, rtboxInfo);
+        }
+
+        private void addFriend_changelbfm_6(TextBox rtboxInfo, string friend)
+        {
+            ChangeLBFM(friend + auto115operate_TextBox.addFriendMessage_6, rtboxInfo);
+        }
+
+        private void deleteFriend_changelbfm_0(TextBox rtboxInfo, string friend)
+        {
+            ChangeLBFM(friend + auto115operate_TextBox.deleteFriendMessage_0, rtboxInfo);
+        }
+
+        private void deleteFriend_changelbfm_1(TextBox rtboxInfo, string friend)
+        {
+            ChangeLBFM(friend + auto115operate_TextBox.deleteFriendMessage_1, rtboxInfo);
+        }
+
+        #endregion (2)
+
+        #region 收藏与记录 (2)
+
+        private void collectsources_changelbfm_01(TextBox rtboxInfo, int rows)
+        {
+            ChangeLBFM(auto115operate_TextBox.collectsourcesMessage_0 + rows + " 行", rtboxInfo);
+        }
+
+        private void collectsources_changelbfm_1(TextBox rtboxInfo, int row)
+        {
+            ChangeLBFM(row + auto115operate_TextBox.collectsourcesMessage_1, rtboxInfo);
+        }
+
+        private void collectsources_changelbfm_2(TextBox rtboxInfo, int row)
+        {
+            ChangeLBFM(row + auto115operate_TextBox.collectsourcesMessage_2, rtboxInfo);
+        }
+
+        private void sha1Filesize_changelbfm_2(TextBox rtboxInfo)
+        {
+            ChangeLBFM(FormMainMessages_TextBox.sha1FilesizeMessage_2, rtboxInfo);
+        }
+
+        private void sha1Filesize_changelbfm_3(TextBox rtboxInfo)
+        {
+            ChangeLBFM(FormMainMessages_TextBox.sha1FilesizeMessage_3, rtboxInfo);
+        }
+
+        private void recordSources_changelbfm_1(string name, TextBox rtboxInfo)
+        {
+            ChangeLBFM(name + auto115operate_TextBox.recordSourcesMessage_1, rtboxInfo);
+        }
+
+        private void recordSources_changelbfm_3(string name, TextBox rtboxInfo)
+        {
+            ChangeLBFM(name + auto115operate_TextBox.recordSourcesMessage_3, rtboxInfo);
+        }
+
+        private void copySources_changelbfm_0(TextBox rtboxInfo)
+        {
+            ChangeLBFM(auto115operate_TextBox.copySourcesMessage_0, rtboxInfo);
+        }
+
+        private void collectsources_changelbfm_3(TextBox rtboxInfo)
+        {
+            ChangeLBFM(auto115operate_TextBox.collectsourcesMessage_3, rtboxInfo);
+        }
+
+        private void analyze115downloadaddress_changelbfm_0(TextBox rtboxInfo)
+        {
+            ChangeLBFM(auto115operate_TextBox.analyze115downloadaddressMessage_0, rtboxInfo);
+        }
+
+        private void analyze115downloadaddress_changelbfm_1(TextBox rtboxInfo, int row, string url)
+        {
+            ChangeLBFM(row + auto115operate_TextBox.analyze115downloadaddressMessage_1 + ":" + url, rtboxInfo);
+        }
+
+        private void analyze115downloadaddress_changelbfm_2(TextBox rtboxInfo, int row)
+        {
+            ChangeLBFM(row + auto115operate_TextBox.analyze115downloadaddressMessage_2, rtboxInfo);
+        }
+
+        private void analyze115downloadaddress_changelbfm_3(TextBox rtboxInfo)
+        {
+            ChangeLBFM(auto115operate_TextBox.analyze115downloadaddressMessage_3, rtboxInfo);
+        }
+
+        private void recordSources_changelbfm_0(TextBox rtboxInfo)
+        {
+            ChangeLBFM(auto115operate_TextBox.recordSourcesMessage_0, rtboxInfo);
+        }
+
+        private void recordSources_changelbfm_4(TextBox rtboxInfo)
+        {
+            ChangeLBFM(auto115operate_TextBox.recordSourcesMessage_4, rtboxInfo);
+        }
+
+        #endregion (2)
+
         #region 消息提示 -file -3开始 dc dcf (2)
 
         #region 写入 (3)
@@ -1006,6 +1316,24 @@ namespace wangpanjiexi5._0
             ChangeLBFM(setString1 + returnIntToMessages_datatable_TextBox.addOneRowMessage_5, rtboxInfo);
         }
         #endregion
+
+        //该方法原本是在方法里面写的，直接拿出来到这里，缩短方法长度
+        private void addOneRow_retunMessage_decide(int returnMessage, string setString1, TextBox rtboxInfo1)
+        {
+            // Codes as addOneRow_base_1 returns them; 99 and other values are silent.
+            switch (returnMessage)
+            {
+                case 0: addOneRow_changelbfm_0(rtboxInfo1, setString1); break;
+                case 1: addOneRow_changelbfm_1(rtboxInfo1); break;
+                case 2: addOneRow_changelbfm_2(rtboxInfo1, setString1); break;
+                case 3: addOneRow_changelbfm_3(rtboxInfo1); break;
+                case 4: addOneRow_changelbfm_4(rtboxInfo1); break;
+                case 5: addOneRow_changelbfm_5(rtboxInfo1, setString1); break;
+                case 6: ChangeLBFM(setString1 + returnIntToMessages_datatable_TextBox.addOneRowMessage_6, rtboxInfo1); break;
+                case 7: ChangeLBFM(returnIntToMessages_datatable_TextBox.addOneRowMessage_7, rtboxInfo1); break;
+                case 100: ChangeLBFM(setString1 + returnIntToMessages_datatable_TextBox.addOneRowMessage_100, rtboxInfo1); break;
+            }
+        }
 
         #endregion （4）
 

@@ -46,18 +46,24 @@ namespace wangpanjiexi5._0.信息集合.配置信息
             get { return _addFriend_name; }
         }
         private static string _addFriend_name = "demo_friend";
+        // The default friend, kept apart from the custom friend that the ini file sets.
+        public static readonly string default_addFriend_name = _addFriend_name;
         public static string addFriend_password
         {
             set { _addFriend_password = value; }
             get { return _addFriend_password; }
         }
         private static string _addFriend_password = "YOUR_PASSWORD";
+        // The default friend, kept apart from the custom friend that the ini file sets.
+        public static readonly string default_addFriend_password = _addFriend_password;
         public static string addFriend_userId
         {
             set { _addFriend_userId = value; }
             get { return _addFriend_userId; }
         }
         private static string _addFriend_userId = "00000000";
+        // The default friend, kept apart from the custom friend that the ini file sets.
+        public static readonly string default_addFriend_userId = _addFriend_userId;
 
        
         

@@ -20,6 +20,10 @@ namespace wangpanjiexi5._0.信息集合.线程信息
         public string source_name = string.Empty;
         public bool iscomplete = false;
         public TextBox rtboxInfo1 = null;
+        public int comboBox3_SelectedIndex;
+        public string comboBox3_Text = string.Empty;
+        public string aid_temporary = string.Empty;
+        public string cid_temporary = string.Empty;
 
         
     }

@@ -1,0 +1,16 @@
+using System.Data;
+using wangpanjiexi5._0.接口.datatable委托接口;
+using wangpanjiexi5._0.实现类.datatable.具体委托方法.写入TXT.帮助.model;
+using wangpanjiexi5._0.实现类.datatable.具体委托方法.写入TXT.帮助;
+
+namespace wangpanjiexi5._0.实现类.datatable.具体委托方法.写入TXT
+{
+    class write115downloadAddressMessagesToTXTFile_only1_3:writeToTXTFile_delegate
+    {
+         public int writeToTXTFile_delegate(DataTable dt, string fileName)
+         {
+             int reback = WriteMessagesToTXTFile_model_onecolumn.writeMessagesToTXTFile_model_onecolumn(WriteMessagesToTXTFile_oneColumn.writeMessagesToTXTFile_oneColumn2, 1, dt, fileName);
+             return reback;
+         }
+    }
+}
