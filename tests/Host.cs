@@ -1,0 +1,146 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace wangpanjiexi5._0.Tests
+{
+    /// <summary>
+    /// Runs the program's main window on a UI thread of its own, in a fresh working folder, with the
+    /// drive stand-in of stubs/drive started on a free port and 配置.ini pointing at it.
+    /// </summary>
+    sealed class Host : IDisposable
+    {
+        public static readonly string Top = Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "..", "..", "..", ".."));
+
+        public readonly string Folder = Path.Combine(Path.GetTempPath(), "wpjx-" + Guid.NewGuid().ToString("N"));
+
+        public FormMain Form;
+
+        private Process drive;
+
+        public Host(bool withDrive = true, Action<string> prepare = null)
+        {
+            Directory.CreateDirectory(Folder);
+            Directory.SetCurrentDirectory(Folder);
+            if (withDrive)
+            {
+                drive = Process.Start(new ProcessStartInfo("python3", "-u \"" + Path.Combine(Top, "stubs", "drive", "drive.py") + "\" 0")
+                {
+                    UseShellExecute = false,
+                    RedirectStandardOutput = true,
+                });
+                string port = drive.StandardOutput.ReadLine();
+                File.WriteAllText(Path.Combine(Folder, "配置.ini"), "[配置]\n是否使用本地好友=False\n好友昵称=\n好友密码=\n好友用户ID=\n上传文件次数=1\n代理设置=2\n代理名称=\n服务器=127.0.0.1\n端口=" + port + "\n用户名=\n密码=\n使用应用=0\n");
+                // The stand-in prints a line per request: keep reading so that it never blocks.
+                new Thread(() => { while (drive.StandardOutput.ReadLine() != null) { } }) { IsBackground = true }.Start();
+            }
+            if (prepare != null)
+            {
+                prepare(Folder);
+            }
+            ManualResetEvent shown = new ManualResetEvent(false);
+            Thread ui = new Thread(() =>
+            {
+                Form = new FormMain();
+                Form.Shown += (s, e) => shown.Set();
+                Application.Run(Form);
+            });
+            ui.IsBackground = true;
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.Start();
+            Assert.True(shown.WaitOne(30000), "the main window did not open");
+        }
+
+        public T Get<T>(string name)
+        {
+            object value = null;
+            Do(() => value = typeof(FormMain).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(Form));
+            return (T)value;
+        }
+
+        public void Do(Action action)
+        {
+            Form.Invoke(action);
+        }
+
+        public void Click(string button)
+        {
+            Do(() => Get<Button>(button).PerformClick());
+        }
+
+        public void SetText(string control, string text)
+        {
+            Do(() => Get<Control>(control).Text = text);
+        }
+
+        public string Text(string control)
+        {
+            string text = null;
+            Do(() => text = Get<Control>(control).Text);
+            return text;
+        }
+
+        /// <summary>
+        /// Waits until the log box holds text, and returns the whole log.
+        /// </summary>
+        public string WaitLog(string box, string text, int milliseconds = 30000)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            string log = Text(box);
+            while (!log.Contains(text) && watch.ElapsedMilliseconds < milliseconds)
+            {
+                Thread.Sleep(100);
+                log = Text(box);
+            }
+            Assert.True(log.Contains(text), "\"" + text + "\" not in " + box + ":\n" + log);
+            return log;
+        }
+
+        /// <summary>
+        /// Clicks the button without waiting, then returns the text of the message box it opens and closes it.
+        /// </summary>
+        public string ClickForMessageBox(string button)
+        {
+            Form.BeginInvoke(new MethodInvoker(() => Get<Button>(button).PerformClick()));
+            Stopwatch watch = Stopwatch.StartNew();
+            while (watch.ElapsedMilliseconds < 10000)
+            {
+                Thread.Sleep(100);
+                string text = null;
+                Do(() =>
+                {
+                    foreach (Form open in Application.OpenForms)
+                    {
+                        FieldInfo message = open.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        if (message != null)
+                        {
+                            text = (string)message.GetValue(open);
+                            open.Close();
+                        }
+                    }
+                });
+                if (text != null)
+                {
+                    return text;
+                }
+            }
+            throw new TimeoutException("no message box");
+        }
+
+        public void Dispose()
+        {
+            // Closing the window ends the process (FormMain_FormClosed), so it is only hidden.
+            try { Do(() => Form.Hide()); } catch (Exception) { }
+            if (drive != null && !drive.HasExited)
+            {
+                drive.Kill();
+            }
+        }
+    }
+}
