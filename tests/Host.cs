@@ -14,7 +14,7 @@ namespace wangpanjiexi5._0.Tests
     /// Runs the program's main window on a UI thread of its own, in a fresh working folder, with the
     /// drive stand-in of stubs/drive started on a free port and 配置.ini pointing at it.
     /// </summary>
-    sealed class Host : IDisposable
+    public sealed class Host : IDisposable
     {
         public static readonly string Top = Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "..", "..", "..", ".."));
 
@@ -69,9 +69,24 @@ namespace wangpanjiexi5._0.Tests
             Form.Invoke(action);
         }
 
+        /// <summary>
+        /// Shows the tab page that holds the button, as a user does, and clicks it.
+        /// </summary>
         public void Click(string button)
         {
-            Do(() => Get<Button>(button).PerformClick());
+            Do(() => Press(Get<Button>(button)));
+        }
+
+        private void Press(Button button)
+        {
+            for (Control parent = button.Parent; parent != null; parent = parent.Parent)
+            {
+                if (parent is TabPage)
+                {
+                    ((TabControl)parent.Parent).SelectedTab = (TabPage)parent;
+                }
+            }
+            button.PerformClick();
         }
 
         public void SetText(string control, string text)
@@ -87,19 +102,24 @@ namespace wangpanjiexi5._0.Tests
         }
 
         /// <summary>
-        /// Waits until the log box holds text, and returns the whole log.
+        /// Waits until the log box holds text (times times), and returns the whole log.
         /// </summary>
-        public string WaitLog(string box, string text, int milliseconds = 30000)
+        public string WaitLog(string box, string text, int times = 1)
         {
             Stopwatch watch = Stopwatch.StartNew();
             string log = Text(box);
-            while (!log.Contains(text) && watch.ElapsedMilliseconds < milliseconds)
+            while (Count(log, text) < times && watch.ElapsedMilliseconds < 60000)
             {
                 Thread.Sleep(100);
                 log = Text(box);
             }
-            Assert.True(log.Contains(text), "\"" + text + "\" not in " + box + ":\n" + log);
+            Assert.True(Count(log, text) >= times, "\"" + text + "\" not in " + box + ":\n" + log);
             return log;
+        }
+
+        public static int Count(string log, string text)
+        {
+            return (log.Length - log.Replace(text, "").Length) / text.Length;
         }
 
         /// <summary>
@@ -107,7 +127,12 @@ namespace wangpanjiexi5._0.Tests
         /// </summary>
         public string ClickForMessageBox(string button)
         {
-            Form.BeginInvoke(new MethodInvoker(() => Get<Button>(button).PerformClick()));
+            return MessageBoxOf(() => Press(Get<Button>(button)));
+        }
+
+        public string MessageBoxOf(MethodInvoker action)
+        {
+            Form.BeginInvoke(action);
             Stopwatch watch = Stopwatch.StartNew();
             while (watch.ElapsedMilliseconds < 10000)
             {
@@ -115,7 +140,7 @@ namespace wangpanjiexi5._0.Tests
                 string text = null;
                 Do(() =>
                 {
-                    foreach (Form open in Application.OpenForms)
+                    foreach (Form open in new System.Collections.ArrayList(Application.OpenForms))
                     {
                         FieldInfo message = open.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                         if (message != null)

@@ -13,7 +13,17 @@ namespace wangpanjiexi5._0.实现类.datatable.具体委托方法.删除
             {
                 foreach (DataGridViewRow row in dtgUserMessage.SelectedRows)
                 {
-                    dtgUserMessage.Rows.Remove(row);
+                    // A bound row is deleted from its table: Mono's grid, unlike .NET's, leaves the
+                    // table alone when only the grid row is removed.
+                    System.Data.DataRowView item = row.DataBoundItem as System.Data.DataRowView;
+                    if (item != null)
+                    {
+                        item.Delete();
+                    }
+                    else
+                    {
+                        dtgUserMessage.Rows.Remove(row);
+                    }
                 }
                 return 100;//删除成功;
             }
