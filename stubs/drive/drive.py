@@ -63,7 +63,7 @@ class Drive:
 
 
 def state(ok, **more):
-    return json.dumps(dict(state=ok, **more))
+    return json.dumps(dict(state=ok, **more), separators=(",", ":"))
 
 
 class Handler(BaseHTTPRequestHandler):
