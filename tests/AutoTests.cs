@@ -21,6 +21,16 @@ namespace wangpanjiexi5._0.Tests
             });
         }
 
+        /// <summary>
+        /// Waits until the round's thread has ended (restartStart resets the counters just before).
+        /// </summary>
+        private static void Stopped(Host host)
+        {
+            host.WaitText("btnPause", "启动");
+            Thread round = host.Get<Thread>("automaticOperate");
+            Assert.True(round.Join(30000));
+        }
+
         private string Status(Host host)
         {
             string text = null;
@@ -43,7 +53,7 @@ namespace wangpanjiexi5._0.Tests
                     Assert.True(log.Contains(done), done + " not in:\n" + log);
                 }
                 Assert.Equal(2, Host.Count(log, "demo_friend删除好友成功"));
-                Assert.Equal("启动", host.Text("btnPause"));
+                Stopped(host);
                 Assert.Equal(FormMainMessages(), Status(host));
 
                 // The stand-in's state: 相册 renewed and shared, the uploaded copy deleted again.
@@ -72,8 +82,7 @@ namespace wangpanjiexi5._0.Tests
             {
                 host.Click("btnPause");
                 host.WaitLog("rtboxInfo3", "无账号可登陆");
-                Thread.Sleep(300);
-                Assert.Equal("启动", host.Text("btnPause"));
+                Stopped(host);
                 Assert.Equal("无账号可登陆", Status(host));
             }
         }
@@ -103,8 +112,7 @@ namespace wangpanjiexi5._0.Tests
 
                 host.Click("button30");
                 host.WaitLog("rtboxInfo3", "强制终止成功");
-                Thread.Sleep(300);
-                Assert.Equal("启动", host.Text("btnPause"));
+                Stopped(host);
                 Assert.Equal("工作已停止", Status(host));
                 host.Do(() => Assert.False(host.Get<Button>("button30").Enabled));
             }

@@ -117,6 +117,15 @@ namespace wangpanjiexi5._0.Tests
             return log;
         }
 
+        public void WaitText(string control, string text)
+        {
+            for (int i = 0; i < 300 && Text(control) != text; i++)
+            {
+                Thread.Sleep(100);
+            }
+            Assert.Equal(text, Text(control));
+        }
+
         public static int Count(string log, string text)
         {
             return (log.Length - log.Replace(text, "").Length) / text.Length;

@@ -26,7 +26,11 @@ namespace wangpanjiexi5._0.Tests
                 host.WaitLog("rtboxInfo1", "用户ID.xml保存成功");
                 Assert.Equal("1001", host.Text("txtuserId"));
                 string[] folders = null;
-                host.Do(() => folders = ((string[])host.Get<ComboBox>("comboBox3").DataSource));
+                for (int i = 0; i < 100 && folders == null; i++)
+                {
+                    System.Threading.Thread.Sleep(100);
+                    host.Do(() => folders = (string[])host.Get<ComboBox>("comboBox3").DataSource);
+                }
                 Assert.Equal(new[] { "爱丽丝的网盘", "文档", "工作", "音乐", "相册" }.OrderBy(n => n), folders.OrderBy(n => n));
                 for (int i = 1; i < folders.Length; i++)
                 {
