@@ -911,9 +911,9 @@ namespace wangpanjiexi5._0
             // 
             // comboBox4
             // 
-            this.comboBox4.Location = new System.Drawing.Point(360, 2);
+            this.comboBox4.Location = new System.Drawing.Point(392, 2);
             this.comboBox4.Name = "comboBox4";
-            this.comboBox4.Size = new System.Drawing.Size(100, 20);
+            this.comboBox4.Size = new System.Drawing.Size(80, 20);
             this.comboBox4.TabIndex = 68;
             this.comboBox4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox4.FormattingEnabled = true;

@@ -70,6 +70,35 @@ namespace wangpanjiexi5._0.Tests
             }
         }
 
+        [Fact]
+        public void JokeAppAndCustomFriendFromTheIni()
+        {
+            using (Host host = new Host(true, folder =>
+            {
+                string ini = System.IO.Path.Combine(folder, "配置.ini");
+                System.IO.File.WriteAllText(ini, System.IO.File.ReadAllText(ini).Replace("使用应用=0", "使用应用=1")
+                    .Replace("是否使用本地好友=False", "是否使用本地好友=True").Replace("好友昵称=\n", "好友昵称=bob\n")
+                    .Replace("好友密码=\n", "好友密码=bob123\n").Replace("好友用户ID=\n", "好友用户ID=1002\n"));
+            }))
+            {
+                Accounts(host, "alice", "alice123");
+                host.Do(() =>
+                {
+                    foreach (string option in new[] { "pzGetSpace", "pzUpload", "pzShare", "pzForum" })
+                    {
+                        host.Get<CheckBox>(option).Checked = false;
+                    }
+                });
+                host.Click("btnPause");
+                string log = host.WaitLog("rtboxInfo3", "完成全部账号自动配置");
+                Assert.Matches("使用一句话笑话应用成功:[^\r\n]+。", log);
+                Assert.Contains("bob添加好友成功", log);
+                Assert.Contains("bob删除好友成功", log);
+                Assert.DoesNotContain("摇摇乐", log);
+                Assert.DoesNotContain("上传", log);
+            }
+        }
+
         private static string FormMainMessages()
         {
             return 信息集合.显示信息.窗体.FormMainMessages_TextBox.automaticOperateMessage_100;
