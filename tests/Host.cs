@@ -45,16 +45,37 @@ namespace wangpanjiexi5._0.Tests
                 prepare(Folder);
             }
             ManualResetEvent shown = new ManualResetEvent(false);
-            Thread ui = new Thread(() =>
+            Ui.Invoke(new MethodInvoker(() =>
             {
                 Form = new FormMain();
                 Form.Shown += (s, e) => shown.Set();
-                Application.Run(Form);
-            });
-            ui.IsBackground = true;
-            ui.SetApartmentState(ApartmentState.STA);
-            ui.Start();
+                Form.Show();
+            }));
             Assert.True(shown.WaitOne(30000), "the main window did not open");
+        }
+
+        /// <summary>
+        /// Every window of the test run lives on this one UI thread: Mono's drawing libraries are not
+        /// safe to use from several UI threads at once.
+        /// </summary>
+        private static readonly Control Ui = StartUi();
+
+        private static Control StartUi()
+        {
+            Control ui = null;
+            ManualResetEvent ready = new ManualResetEvent(false);
+            Thread thread = new Thread(() =>
+            {
+                ui = new Control();
+                ui.CreateControl();
+                ready.Set();
+                Application.Run();
+            });
+            thread.IsBackground = true;
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            ready.WaitOne();
+            return ui;
         }
 
         public T Get<T>(string name)
@@ -169,8 +190,20 @@ namespace wangpanjiexi5._0.Tests
 
         public void Dispose()
         {
-            // Closing the window ends the process (FormMain_FormClosed), so it is only hidden.
-            try { Do(() => Form.Hide()); } catch (Exception) { }
+            // Closing the window ends the process (FormMain_FormClosed), so it is only hidden, with
+            // its timers and its automatic round stopped.
+            Do(() =>
+            {
+                Form.Hide();
+                Get<System.Windows.Forms.Timer>("timerScan").Enabled = false;
+                Get<System.Windows.Forms.Timer>("timerRun1s").Enabled = false;
+                Get<System.Windows.Forms.Timer>("timerRest").Enabled = false;
+            });
+            Thread round = Get<Thread>("automaticOperate");
+            if (round != null && round.IsAlive)
+            {
+                round.Abort();
+            }
             if (drive != null && !drive.HasExited)
             {
                 drive.Kill();
