@@ -54,7 +54,7 @@ namespace wangpanjiexi5._0.Tests
                 }
                 Assert.Equal(2, Host.Count(log, "demo_friend删除好友成功"));
                 Stopped(host);
-                Assert.Equal(FormMainMessages(), Status(host));
+                Assert.Equal(信息集合.显示信息.窗体.FormMainMessages_TextBox.automaticOperateMessage_100, Status(host));
 
                 // The stand-in's state: 相册 renewed and shared, the uploaded copy deleted again.
                 CookieContainer cookie = new CookieContainer();
@@ -97,11 +97,6 @@ namespace wangpanjiexi5._0.Tests
                 Assert.DoesNotContain("摇摇乐", log);
                 Assert.DoesNotContain("上传", log);
             }
-        }
-
-        private static string FormMainMessages()
-        {
-            return 信息集合.显示信息.窗体.FormMainMessages_TextBox.automaticOperateMessage_100;
         }
 
         [Fact]
