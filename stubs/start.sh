@@ -7,6 +7,7 @@ top=$(cd "$(dirname "$0")/.." && pwd)
 work=${1:-$top/run}
 mkdir -p "$work"
 cd "$work"
+rm -f drive.log
 python3 -u "$top/stubs/drive/drive.py" 0 > drive.log 2>&1 &
 drive=$!
 trap 'kill $drive 2>/dev/null' EXIT INT TERM
