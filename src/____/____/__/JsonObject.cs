@@ -454,15 +454,17 @@ namespace wangpanjiexi5._0.网页交互.网页过滤.模型
             {
                 value = "";
             }
-            // Works on the text alone. The pair is taken to start at the first occurrence of the
-            // quoted key and to run for key length + value length + 3 characters (two quotes and
-            // the colon), so the pair must be written with no spaces around the colon.
-            int index = rawjson.IndexOf("\"" + key.ToString() + "\"");
+            // Works on the text alone. The pair is taken to start at the quoted key of the
+            // top-level member and to run for key length + value length + 3 characters (two quotes
+            // and the colon), and 2 more when the value is a quoted string, so the pair must be
+            // written with no spaces around the colon.
+            int index = IndexOfKey(key.ToString());
             string str1 = rawjson.Substring(0, index);
             // Example: removing b from {"a":1,"b":2}. The quoted key is at 7 and the pair ends at
             // 7+1+1+3 = 12, leaving {"a":1, and }. The trailing comma is then dropped, giving
             // {"a":1}.
-            index = index + key.ToString().Length + value.Length + 1 + 2;
+            index = index + key.ToString().Length + 1 + 2;
+            index = index + value.Length + (rawjson[index] == '\"' ? 2 : 0);
             string str2 = rawjson.Substring(index, rawjson.Length - index);
             // At most one comma is removed. The one after the pair is preferred, and the one
             // before is used only when no comma follows.
@@ -528,6 +530,24 @@ namespace wangpanjiexi5._0.网页交互.网页过滤.模型
         #endregion
 
         /// <summary>
+        /// Where the quoted key of the top-level member with that key starts: one character in,
+        /// past the members and commas before it.
+        /// </summary>
+        private int IndexOfKey(string key)
+        {
+            int index = 1;
+            foreach (string item in _GetCollection(rawjson))
+            {
+                if (new JsonObject(item).Key == key)
+                {
+                    return index + item.IndexOf("\"" + key + "\"");
+                }
+                index += item.Length + 1;
+            }
+            return -1;
+        }
+
+        /// <summary>
         /// 重载：输出字符串
         /// </summary>
         /// <returns></returns>
@@ -561,7 +581,8 @@ namespace wangpanjiexi5._0.网页交互.网页过滤.模型
                         }
                         return null;
                     }
-                    return GetValue(key.ToString());
+                    // A position past the last member gives null, as a negative one does.
+                    return (int)key < Count ? GetValue((int)key) : null;
                 }
                 else if (key.GetType() == typeof(string))
                 {
@@ -598,6 +619,8 @@ namespace wangpanjiexi5._0.网页交互.网页过滤.模型
             // add false comes from the indexer and updates in place, while add true appends. The
             // original key is kept in tempKey because an int key is swapped for a key name below.
             object tempKey = key;
+            // The value as given: an existing key passes it on to the update, which quotes it itself.
+            object tempValue = value;
             //插入到最后
 
             if (!add)
@@ -641,12 +664,12 @@ namespace wangpanjiexi5._0.网页交互.网页过滤.模型
                 //修改
                 string oldValue = GetValue(key.ToString());
                 // Same offset rule as Remove: the old value starts right after "key": and spans
-                // its own text length. Example: setting a to 22 in {"a":1} keeps {"a": (5
-                // characters), skips 1 and appends }, giving {"a":22}.
-                int index = rawjson.IndexOf("\"" + key.ToString() + "\"");
+                // its own text length, with its quotes when it is a string. Example: setting a to
+                // 22 in {"a":1} keeps {"a": (5 characters), skips 1 and appends }, giving {"a":22}.
+                int index = IndexOfKey(key.ToString());
                 index = index + key.ToString().Length + 1 + 2;
                 string start = rawjson.Substring(0, index);
-                index = index + oldValue.Length;
+                index = index + oldValue.Length + (rawjson[index] == '\"' ? 2 : 0);
                 string end = rawjson.Substring(index, rawjson.Length - index);
                 // Values that contain a comma and are not objects or arrays get quoted. All others
                 // go in as given, so a plain string without a comma must already carry its quotes.
@@ -681,15 +704,18 @@ namespace wangpanjiexi5._0.网页交互.网页过滤.模型
                 if (!isModel)
                 {
                     //是添加当前节点
-                    if (tempKey.ToString() == Key)
+                    if (tempKey != null && tempKey.ToString() == Key)
                     {
                         // Adding the same key to a lone pair overwrites it. A different key wraps
-                        // the pair in braces first.
+                        // the pair in braces first; an array takes the new item as it is.
                         Value = value.ToString();
                         return;
                     }
                     //不是添加当前值
-                    rawjson = "{" + rawjson + "}";
+                    if (!isCollection)
+                    {
+                        rawjson = "{" + rawjson + "}";
+                    }
                 }
                 //｛"a":1,{"b":1}｝
                 if (isModel)
@@ -698,7 +724,7 @@ namespace wangpanjiexi5._0.网页交互.网页过滤.模型
                     // keeps keys unique through Add.
                     if (tempKey != null && GetValue(tempKey.ToString()) != null)
                     {
-                        Insert(tempKey, value, false);
+                        Insert(tempKey, tempValue, false);
                         return;
                     }
                 }

@@ -82,7 +82,7 @@ namespace wangpanjiexi5._0.网页交互.网页过滤.模型
 
         /// <summary>
         /// Splits the members of one object or array at commas that are outside nested braces,
-        /// brackets and quotes. Example: {"a":1,"b":[1,2]} gives "a":1 and "b":[1,2]. The first
+        /// brackets and strings. Example: {"a":1,"b":[1,2]} gives "a":1 and "b":[1,2]. The first
         /// character is always skipped, and the last one only when it is } or ]. The depth counters
         /// start at -1, which marks the top level.
         /// </summary>
@@ -105,6 +105,8 @@ namespace wangpanjiexi5._0.网页交互.网页过滤.模型
 
             bool isInQuotes = false;
 
+            bool isEscaped = false;
+
             for (int i = 0; i < rawjson.Length; i++)
             {
                 char curC = rawjson[i];
@@ -119,28 +121,34 @@ namespace wangpanjiexi5._0.网页交互.网页过滤.模型
                     continue;
                 }
 
-                if (curC == '{')
+                // Braces and brackets inside a string are text, and so is a quote escaped by a
+                // backslash.
+                if (!isInQuotes)
                 {
-                    bracketNum++;
-                }
-                if (curC == '}')
-                {
-                    bracketNum--;
+                    if (curC == '{')
+                    {
+                        bracketNum++;
+                    }
+                    if (curC == '}')
+                    {
+                        bracketNum--;
+                    }
+
+                    if (curC == '[')
+                    {
+                        squareBracketNum++;
+                    }
+                    if (curC == ']')
+                    {
+                        squareBracketNum--;
+                    }
                 }
 
-                if (curC == '[')
-                {
-                    squareBracketNum++;
-                }
-                if (curC == ']')
-                {
-                    squareBracketNum--;
-                }
-
-                if (curC == '\"')
+                if (curC == '\"' && !isEscaped)
                 {
                     isInQuotes = !isInQuotes;
                 }
+                isEscaped = isInQuotes && curC == '\\' && !isEscaped;
 
                 if (curC == ',' && bracketNum == -1 && squareBracketNum == -1 && !isInQuotes)
                 {
