@@ -40,6 +40,7 @@ namespace wangpanjiexi5._0.Tests
 
                 host.Click("button26");
                 host.WaitLog("rtboxInfo3", "账号密码.xml保存成功");
+                Assert.DoesNotContain("alice123", File.ReadAllText(Path.Combine(host.Folder, "账号密码.xml")));
                 host.Click("button28");
                 host.WaitLog("rtboxInfo3", "清空成功");
                 Assert.Equal(0, dt3.Rows.Count);

@@ -53,6 +53,7 @@ namespace wangpanjiexi5._0.Tests
                     Assert.True(log.Contains(done), done + " not in:\n" + log);
                 }
                 Assert.Equal(2, Host.Count(log, "demo_friend删除好友成功"));
+                Assert.DoesNotContain("bob123", System.IO.File.ReadAllText(System.IO.Path.Combine(host.Folder, "用户ID.xml")));
                 Stopped(host);
                 Assert.Equal(信息集合.显示信息.窗体.FormMainMessages_TextBox.automaticOperateMessage_100, Status(host));
 

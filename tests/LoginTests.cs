@@ -42,6 +42,8 @@ namespace wangpanjiexi5._0.Tests
                 host.WaitLog("rtboxInfo2", "用户ID.xml保存成功", 2);
                 string xml = File.ReadAllText(Path.Combine(host.Folder, "用户ID.xml"));
                 Assert.Single(System.Text.RegularExpressions.Regex.Matches(xml, "用户ID=\"1001\"").Cast<object>());
+                Assert.DoesNotContain("alice123", xml);
+                Assert.Equal("alice123", 实现类.List.文件.读取XML.readUserMessagesFromXMLFile.readFromXMLFile_List(Path.Combine(host.Folder, "用户ID.xml"))[0].password);
             }
         }
 
@@ -60,6 +62,10 @@ namespace wangpanjiexi5._0.Tests
                 host.SetText("password115", " ");
                 Assert.Equal(信息集合.显示信息.窗体.FormMainMessages_MessageBox.loginMessageforMessageBox_1, host.ClickForMessageBox("button10"));
                 Assert.DoesNotContain("正在登陆", host.Text("rtboxInfo1").Replace("alice正在登陆115网盘...", ""));
+
+                // The form's own characters in a password.
+                Login(host, "carol", "c&a+r%o=l");
+                host.WaitLog("rtboxInfo1", "carol登陆成功");
             }
         }
     }

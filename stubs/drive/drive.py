@@ -103,8 +103,8 @@ class Handler(BaseHTTPRequestHandler):
 
 
 def form(body):
-    # The login body is sent raw, not URL-encoded: split it by hand.
-    return dict(p.split("=", 1) for p in body.split("&") if "=" in p)
+    # The login body's account and password are URL-encoded (HttpUtility.UrlEncode).
+    return {k: v[0] for k, v in parse_qs(body, keep_blank_values=True).items()}
 
 
 def route(d, host, path, q, body, account, handler):

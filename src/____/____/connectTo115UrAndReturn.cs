@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using System.Net;
+using System.Web;
 
 namespace wangpanjiexi5._0.网页交互.具体交互
 {
@@ -10,7 +11,7 @@ namespace wangpanjiexi5._0.网页交互.具体交互
 
         public static string Login_connectTo115UrAndReturn_1(string username, string password, CookieContainer cookie)
         {
-            string data = "login[account]=" + username + "&login[passwd]=" + password;
+            string data = "login[account]=" + HttpUtility.UrlEncode(username) + "&login[passwd]=" + HttpUtility.UrlEncode(password);
             //*返回文件源码
             string result_html = 底层.HttpHelper.GetHtml("http://passport.115.com/?action=login&goto=http%3A%2F%2Fu.115.com%2F%3Fac%3Dmy", data, true, cookie);
             return result_html;
@@ -351,7 +352,7 @@ namespace wangpanjiexi5._0.网页交互.具体交互
         public static string agreeAddFriend_connectTo115UrAndReturn_1(CookieContainer cookie, string fid, string gid, string nid, string remark)
         {
             string url = "http://msg.115.com/?ac=add_friend";
-            string data = "fid=" + fid + "&gid=" + gid + "&nid=" + nid + "&remark=" + remark;
+            string data = "fid=" + fid + "&gid=" + gid + "&nid=" + nid + "&remark=" + HttpUtility.UrlEncode(remark);
             string result_html = 底层.HttpHelper.GetHtml(url, data, true, cookie);
             return result_html;
         }

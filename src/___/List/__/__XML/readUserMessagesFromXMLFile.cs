@@ -30,7 +30,7 @@ namespace wangpanjiexi5._0.实现类.List.文件.读取XML
                         // Username and password are taken by child position, first and second, not
                         // by element name. A missing 用户ID attribute gives an empty string.
                         tempUser.username = xmlnode.ChildNodes[0].InnerText;
-                        tempUser.password = xmlnode.ChildNodes[1].InnerText;
+                        tempUser.password = 其他.格式化转换.passwordProtect.unprotect(xmlnode.ChildNodes[1].InnerText);
                         tempUser.user_id = xmlelement.GetAttribute("用户ID");
                         tempMessages.Add(tempUser);
                     }

@@ -67,7 +67,7 @@ namespace wangpanjiexi5._0.实现类.List.文件.写入XML
                     xmlelem.AppendChild(xe1); //添加到<账号>节点中  
 
                     XmlElement xe2 = xmldoc.CreateElement("密码");
-                    xe2.InnerText = user_base_messages1.password;//设置文本节点     
+                    xe2.InnerText = 其他.格式化转换.passwordProtect.protect(user_base_messages1.password);//设置文本节点     
                     xmlelem.AppendChild(xe2); //添加到<账号>节点中  
 
                     root.AppendChild(xmlelem);

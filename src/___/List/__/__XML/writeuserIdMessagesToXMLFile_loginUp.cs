@@ -58,7 +58,7 @@ namespace wangpanjiexi5._0.实现类.List.文件.写入XML
                     xesub1.InnerText = user_base_messages1.username;
                     xe1.AppendChild(xesub1);  
                     XmlElement xesub2 = xmlDoc.CreateElement("密码");
-                    xesub2.InnerText = user_base_messages1.password;
+                    xesub2.InnerText = 其他.格式化转换.passwordProtect.protect(user_base_messages1.password);
                     xe1.AppendChild(xesub2);   
 
                     root.AppendChild(xe1);

@@ -18,6 +18,10 @@ namespace wangpanjiexi5._0.实现类.datatable.具体委托方法.读取XML
                     //为了避免使用单例增加耦合度，采用每次操作时候清空
                     dt.Clear();
                     dt.ReadXml(fileName);
+                    foreach (DataRow row in dt.Rows)
+                    {
+                        row[1] = 其他.格式化转换.passwordProtect.unprotect(row[1].ToString());
+                    }
                     return 100;
                 }
                 catch

@@ -13,7 +13,13 @@ namespace wangpanjiexi5._0.实现类.datatable.具体委托方法.写入XML
             {
                 try
                 {
-                        dt.WriteXml(fileName);
+                        // The passwords of the second column are written protected, from a copy.
+                        DataTable protectedDt = dt.Copy();
+                        foreach (DataRow row in protectedDt.Rows)
+                        {
+                            row[1] = 其他.格式化转换.passwordProtect.protect(row[1].ToString());
+                        }
+                        protectedDt.WriteXml(fileName);
                         return 100;
                 }
                 catch
