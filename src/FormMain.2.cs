@@ -99,10 +99,12 @@ void collectSourcesEnforce_2(string user_id, TextBox rtboxInfo1) {
 		System.Threading.ThreadPool.QueueUserWorkItem(delegate {
 			string aid_temporary = "0";
 			string cid_temporary = "0";
-			if (!string.IsNullOrEmpty(comboBox2.Text)) {
-				aid_temporary = user_login_messages_lingshi.user_files[comboBox2.SelectedIndex].aid;
-				cid_temporary = user_login_messages_lingshi.user_files[comboBox2.SelectedIndex].cid;
-			}
+			this.Invoke(new MethodInvoker(delegate {
+				if (!string.IsNullOrEmpty(comboBox2.Text)) {
+					aid_temporary = user_login_messages_lingshi.user_files[comboBox2.SelectedIndex].aid;
+					cid_temporary = user_login_messages_lingshi.user_files[comboBox2.SelectedIndex].cid;
+				}
+			}));
 
 			for (int j = 0; j < dt2.Rows.Count; j++) {
 				thread_forOne_messsages thread_forOne_messsages_lingshi = new thread_forOne_messsages();
@@ -427,9 +429,11 @@ void login_1(user_login_messages user_login_messages_lingshi) {
 	
 	if (flag) {
 		//清空界面信息
-		this.comboBox1.DataSource = null;
-		this.comboBox2.DataSource = null;
-		this.comboBox3.DataSource = null;
+		Invoke(new MethodInvoker(delegate {
+			this.comboBox1.DataSource = null;
+			this.comboBox2.DataSource = null;
+			this.comboBox3.DataSource = null;
+		}));
 
 		//写cookie
 		user_login_messages_lingshi.cookie = cookie2;
@@ -474,7 +478,8 @@ void login_1(user_login_messages user_login_messages_lingshi) {
 			}
 			Invoke(new MethodInvoker(delegate {
 				this.comboBox3.DataSource = file_names;
-				this.comboBox2.DataSource = file_names;
+				// A copy of its own, so that the two lists keep their own choice.
+				this.comboBox2.DataSource = file_names.Clone();
 			}));
 		}
 	} else {

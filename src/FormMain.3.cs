@@ -246,7 +246,10 @@ namespace wangpanjiexi5._0
                                     writeToXMLFile = new writeDetailMessagesToXMLFile();
                                     int add = dataTable_control.writeToXMLFile_DataTable(new 接口.datatable接口.writeToXMLFile_DataTableMethodDelegate(writeToXMLFile.writeToXMLFile_delegate), dt_linshi, allFileNames.sources_file_xml);
                                     writeFile_retunMessage_decide(add, allFileNames.sources_file_xml, rtboxInfo4);
-                                    System.Diagnostics.Process.Start(allFileNames.sources_file_xml);
+                                    if (add != 0)
+                                    {
+                                        System.Diagnostics.Process.Start(allFileNames.sources_file_xml);
+                                    }
                                 }
                             });
                         }

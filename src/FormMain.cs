@@ -527,7 +527,7 @@ namespace wangpanjiexi5._0
         /// </summary>
         private void getTopTxtUserMessages()
         {
-            user_base_messages_lingshi = new user_base_messages();
+            user_collect_messages_lingshi = new user_login_messages();
 
             user_collect_messages_lingshi.username = username115.Text;
 

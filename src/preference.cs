@@ -675,8 +675,12 @@ namespace wangpanjiexi5._0
             信息集合.配置信息.preference_auto_counts.addFriend_password = friendPassword.Text.Trim();
             信息集合.配置信息.preference_auto_counts.addFriend_userId = friendUserId.Text.Trim();
             // The repetition count must parse as an integer, because the combo box also accepts
-            // typed text.
-            信息集合.配置信息.preference_auto_counts.updateFile_numbers = Int32.Parse(updateFileNumbers.Text.Trim());
+            // typed text. Text that does not parse keeps the count, and the parse below reports it.
+            int numbers;
+            if (Int32.TryParse(updateFileNumbers.Text.Trim(), out numbers))
+            {
+                信息集合.配置信息.preference_auto_counts.updateFile_numbers = numbers;
+            }
 
 
             // The proxy mode is stored as 2 for custom, 1 for IE and 0 for none. setProxy in

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -168,6 +169,7 @@ namespace wangpanjiexi5._0.Tests
             {
                 Thread.Sleep(100);
                 string text = null;
+                Form box = null;
                 Do(() =>
                 {
                     foreach (Form open in new System.Collections.ArrayList(Application.OpenForms))
@@ -176,12 +178,19 @@ namespace wangpanjiexi5._0.Tests
                         if (message != null)
                         {
                             text = (string)message.GetValue(open);
+                            box = open;
                             open.Close();
                         }
                     }
                 });
                 if (text != null)
                 {
+                    // Until the box is gone, a box opened after it could be taken for it.
+                    bool open = true;
+                    while (open)
+                    {
+                        Do(() => open = Application.OpenForms.Cast<Form>().Contains(box));
+                    }
                     return text;
                 }
             }

@@ -38,8 +38,17 @@ namespace wangpanjiexi5._0.Tests
                 }
                 Assert.Equal(folders, (string[])host.Get<ComboBox>("comboBox2").DataSource);
 
-                Login(host, "alice", "alice123");
-                host.WaitLog("rtboxInfo2", "用户ID.xml保存成功", 2);
+                // A second login clears the folder lists, which belong to the UI thread.
+                Control.CheckForIllegalCrossThreadCalls = true;
+                try
+                {
+                    Login(host, "alice", "alice123");
+                    host.WaitLog("rtboxInfo2", "用户ID.xml保存成功", 2);
+                }
+                finally
+                {
+                    Control.CheckForIllegalCrossThreadCalls = false;
+                }
                 string xml = File.ReadAllText(Path.Combine(host.Folder, "用户ID.xml"));
                 Assert.Single(System.Text.RegularExpressions.Regex.Matches(xml, "用户ID=\"1001\"").Cast<object>());
                 Assert.DoesNotContain("alice123", xml);

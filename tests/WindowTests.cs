@@ -38,6 +38,13 @@ namespace wangpanjiexi5._0.Tests
                 Assert.Contains("代理设置=2", saved);
                 Assert.Contains("服务器=localhost", saved);
                 Assert.Equal(8118, ((System.Net.WebProxy)网页交互.底层.HttpHelper.proxy).Address.Port);
+
+                // A count that is no number is reported, and the rest is still saved.
+                host.Do(() => { Of<ComboBox>(window, "updateFileNumbers").Text = "abc"; Of<TextBox>(window, "agencyPort").Text = "8119"; });
+                Assert.NotEqual("保存配置文件成功", host.MessageBoxOf(() => Of<Button>(window, "button1").PerformClick()));
+                Assert.Equal("保存配置文件成功", host.MessageBoxOf(() => { }));
+                Assert.Equal(5, preference_auto_counts.updateFile_numbers);
+                Assert.Contains("端口=8119", File.ReadAllText(Path.Combine(host.Folder, "配置.ini")));
             }
             preference_auto_counts.updateFile_numbers = 2;
             preference_auto_counts.agency_server = string.Empty;

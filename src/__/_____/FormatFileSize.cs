@@ -46,7 +46,8 @@ namespace wangpanjiexi5._0.其他.格式化转换
                 fileSize = fileSize.Replace("GB", "");
                 realFileSize = float.Parse(fileSize);
                 realFileSize = realFileSize * (1024 * 1024 * 1024);
-                return (int)realFileSize;
+                // "2.00GB" is just past the largest int: that size gives the largest int.
+                return (int)Math.Min(realFileSize, (double)int.MaxValue);
             }
             else if (fileSize.Contains("MB"))
             {

@@ -22,15 +22,17 @@ namespace wangpanjiexi5._0.其他.格式化转换
             {
                 //建立SHA1对象
 
-                SHA1 sha = new SHA1CryptoServiceProvider();
+                byte[] dataHashed;
+                using (SHA1 sha = new SHA1CryptoServiceProvider())
+                {
+                    //将mystr转换成byte[]
 
-                //将mystr转换成byte[]
+                    byte[] dataToHash = encoding.GetBytes(input);
 
-                byte[] dataToHash = encoding.GetBytes(input);
+                    //Hash运算
 
-                //Hash运算
-
-                byte[] dataHashed = sha.ComputeHash(dataToHash);
+                    dataHashed = sha.ComputeHash(dataToHash);
+                }
 
                 //将运算结果转换成string
 

@@ -7,9 +7,11 @@ namespace wangpanjiexi5._0.其他.格式化转换
     {
         public static string getMd5Hash(string input)
         {
-            MD5 md5Hash = MD5.Create();
-
-            byte[] data = md5Hash.ComputeHash(Encoding.Default.GetBytes(input));
+            byte[] data;
+            using (MD5 md5Hash = MD5.Create())
+            {
+                data = md5Hash.ComputeHash(Encoding.Default.GetBytes(input));
+            }
             StringBuilder sBuilder = new StringBuilder();
             for (int i = 0; i < data.Length; i++)
             {

@@ -49,9 +49,13 @@ namespace wangpanjiexi5._0.其他.数学帮助.string帮助
                 }
             }
             string[] temp1 = new string[fileMessage.Length - temp];//定义临时数组，长度为：原始数组长度-null的个数
-            for (int i = 0; i < fileMessage.Length - temp; i++)//将文字数组的数据放进去
+            int j = 0;
+            for (int i = 0; i < fileMessage.Length; i++)//将文字数组的数据放进去
             {
-                temp1[i] = fileMessage[i];
+                if (fileMessage[i] != null)
+                {
+                    temp1[j++] = fileMessage[i];
+                }
             }
             return temp1;
         }

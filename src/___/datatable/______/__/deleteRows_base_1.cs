@@ -14,13 +14,14 @@ namespace wangpanjiexi5._0.实现类.datatable.具体委托方法.删除
                 foreach (DataGridViewRow row in dtgUserMessage.SelectedRows)
                 {
                     // A bound row is deleted from its table: Mono's grid, unlike .NET's, leaves the
-                    // table alone when only the grid row is removed.
+                    // table alone when only the grid row is removed. The grid's uncommitted new
+                    // row is no row to delete.
                     System.Data.DataRowView item = row.DataBoundItem as System.Data.DataRowView;
                     if (item != null)
                     {
                         item.Delete();
                     }
-                    else
+                    else if (!row.IsNewRow)
                     {
                         dtgUserMessage.Rows.Remove(row);
                     }
