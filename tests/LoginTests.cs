@@ -75,6 +75,7 @@ namespace wangpanjiexi5._0.Tests
                 // The form's own characters in a password.
                 Login(host, "carol", "c&a+r%o=l");
                 host.WaitLog("rtboxInfo1", "carol登陆成功");
+                host.WaitLog("rtboxInfo1", "用户ID.xml保存成功");
             }
         }
     }
