@@ -189,6 +189,7 @@ namespace wangpanjiexi5._0.Tests
                     bool open = true;
                     while (open)
                     {
+                        Thread.Sleep(100);
                         Do(() => open = Application.OpenForms.Cast<Form>().Contains(box));
                     }
                     return text;
