@@ -171,15 +171,13 @@ void collectSourcesEnforce_2_oneThread(object sender, WorkQueue<thread_forOne_me
 				}
 			}));
 		
-			string uploadResult = null;
-			uploadResult = connectTo115UrAndReturn.upload_connectTo115UrAndReturn_1(user_id, sha1, file_size, source_name, aid_temporary, cid_temporary, sign);
+			string uploadResult = connectTo115UrAndReturn.upload_connectTo115UrAndReturn_1(user_id, sha1, file_size, source_name, aid_temporary, cid_temporary, sign);
 			if (uploadResult.Contains("is_need_upload")) {
 				collectsources_changelbfm_1(rtboxInfo1, (index + 1));
 
 				foreach (thread_forOne_messsages temporary in list_collect1_temporary) {
 					if (temporary.pickupcode == e.Item.pickupcode) {
-						bool iscomplete = true;
-						temporary.iscomplete = iscomplete;
+						temporary.iscomplete = true;
 						break;
 					}
 				}

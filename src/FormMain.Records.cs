@@ -114,10 +114,9 @@ namespace wangpanjiexi5._0
             MethodInvoker methodinvoker_0 = null;
             MethodInvoker methodinvoker_1 = null;
             MethodInvoker methodinvoker_2 = null;
-            DataTable dt_linshi = new DataTable("table_lingshi");
             // Clone copies only the schema, so the filtered rows land in a table with the same
             // columns. If select1 is not 0, 1 or 2, the export gets this empty table.
-            dt_linshi = dt.Clone();
+            DataTable dt_linshi = dt.Clone();
             int select1 = 0;
             int select2 = 0;
             // The combo boxes are read through Invoke because this method touches the controls

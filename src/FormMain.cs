@@ -482,7 +482,7 @@ namespace wangpanjiexi5._0
                 // This must follow the Text assignment, because replacing Text moves the box back
                 // to the top. WM_VSCROLL with SB_BOTTOM then scrolls the box so the newest line
                 // stays visible.
-                SendMessage((IntPtr)rtboxInfo.Handle, WM_VSCROLL, SB_BOTTOM, 0);
+                SendMessage(rtboxInfo.Handle, WM_VSCROLL, SB_BOTTOM, 0);
 
                 return;
 

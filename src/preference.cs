@@ -509,8 +509,7 @@ namespace wangpanjiexi5._0
             this.treeView1.ExpandAll();
            
             this.iniControl = iniControl;
-            string zResult = string.Empty;
-            zResult = iniControl.readAutoAndAgencyFromIniFile();
+            string zResult = iniControl.readAutoAndAgencyFromIniFile();
             getPreferenceFromPreference_auto_countsToForm();
             agencyRadioButton_initialize();
             friendRadioButton_initialize();

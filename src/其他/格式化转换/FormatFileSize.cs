@@ -30,7 +30,7 @@ namespace wangpanjiexi5._0.其他.格式化转换
             }
             else
             {
-                return string.Format("{0}B", (Int64)fileSize);
+                return string.Format("{0}B", fileSize);
             }
         }
         /// <summary>

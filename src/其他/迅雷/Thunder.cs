@@ -49,8 +49,7 @@ namespace wangpanjiexi5._0.其他.迅雷
             // Returns whatever GetTaskInfo reports as text, read right after the task is added.
             Agent Agent = (ThunderAgentLib.Agent)Activator.CreateInstance(Type.GetTypeFromCLSID(new System.Guid("485463B7-8FB2-4B3B-B29B-8B919B0EACCE")));
             Agent.AddTask(url, "", "", "", "", 1, 0, -1);
-            string Id = Agent.GetTaskInfo(url, "FileSize");
-            return Id;
+            return Agent.GetTaskInfo(url, "FileSize");
         }
     }
 }

@@ -13,8 +13,7 @@ namespace wangpanjiexi5._0.网页交互.具体交互
         {
             string data = "login[account]=" + HttpUtility.UrlEncode(username) + "&login[passwd]=" + HttpUtility.UrlEncode(password);
             //*返回文件源码
-            string result_html = 底层.HttpHelper.GetHtml("http://passport.115.com/?action=login&goto=http%3A%2F%2Fu.115.com%2F%3Fac%3Dmy", data, true, cookie);
-            return result_html;
+            return 底层.HttpHelper.GetHtml("http://passport.115.com/?action=login&goto=http%3A%2F%2Fu.115.com%2F%3Fac%3Dmy", data, true, cookie);
 
 
         }
@@ -25,8 +24,7 @@ namespace wangpanjiexi5._0.网页交互.具体交互
         /// <returns></returns>
         public static string getUidCid_connectTo115UrAndReturn_1(CookieContainer cookie)
         {
-            string result_html = 底层.HttpHelper.GetHtml("http://u.115.com/?ac=my", cookie);
-            return result_html;
+            return 底层.HttpHelper.GetHtml("http://u.115.com/?ac=my", cookie);
         }     
 		/// <summary>
 		/// 获得空间编辑权限token(**不是82长度的52长度的)
@@ -35,8 +33,7 @@ namespace wangpanjiexi5._0.网页交互.具体交互
 		/// <returns></returns>
         public static string getGetSpaceToken_connectTo115UrAndReturn_1(CookieContainer cookie)
         {
-            string result_html = 底层.HttpHelper.GetHtml("http://u.115.com/?ct=frame", cookie);
-            return result_html;
+            return 底层.HttpHelper.GetHtml("http://u.115.com/?ct=frame", cookie);
         }
 		/// <summary>
 		/// 获得空间大小等
@@ -64,9 +61,7 @@ namespace wangpanjiexi5._0.网页交互.具体交互
         public static string collectDetailMessages_connectTo115UrAndReturn_1(string url, CookieContainer cookie)
         {
 
-            string result_html = 底层.HttpHelper.GetHtml(url, cookie);
-
-            return result_html;
+            return 底层.HttpHelper.GetHtml(url, cookie);
         }
 
         //*************2
@@ -85,8 +80,7 @@ namespace wangpanjiexi5._0.网页交互.具体交互
         {
 
             string data = "user_id=" + user_id + "&file_sha1=" + sha1_utf8 + "&file_size=" + file_size + "&file_name=" + file_urlname + "&aid=" + aid_single + "&cid=" + cid_single + "&pick_code=&isp=1&rsa="+rsa+"&isweb=1";
-            string result_html = 底层.HttpHelper.GetHtml("http://lb.u.115.com/index.php", data, true, new CookieContainer());
-            return result_html;
+            return 底层.HttpHelper.GetHtml("http://lb.u.115.com/index.php", data, true, new CookieContainer());
         }
         #endregion
         #region 上传过的文件标记访问
@@ -106,8 +100,7 @@ namespace wangpanjiexi5._0.网页交互.具体交互
         public static string collectPutong_connectTo115UrAndReturn_1(string user_id, string file_id, string is_temp, string aid, string cid, CookieContainer cookie)
         {
             string data = "http://u.115.com/?ct=ajax_file&ac=collect&user_id=" + user_id + "&tid=" + file_id + "&is_temp=" + is_temp + "&aid=" + aid + "&cid=" + cid;
-            string result_html = 底层.HttpHelper.GetHtml_analyze_115address2(data, cookie);
-            return result_html;
+            return 底层.HttpHelper.GetHtml_analyze_115address2(data, cookie);
         }
         #endregion
         #region 115直通车
@@ -119,8 +112,7 @@ namespace wangpanjiexi5._0.网页交互.具体交互
         public static string analyze_connectTo115UrAndReturn_1(string pickcode, CookieContainer cookie)
         {
             string data = "http://uapi.115.com/?ct=upload_api&ac=get_pick_code_info&pickcode=" + pickcode + "&version=1176";
-            string result_html = 底层.HttpHelper.GetHtml_analyze_115address3(data, cookie);
-            return result_html;
+            return 底层.HttpHelper.GetHtml_analyze_115address3(data, cookie);
         }
         /// <summary>
         /// 连接115,并传入数据
@@ -135,8 +127,7 @@ namespace wangpanjiexi5._0.网页交互.具体交互
         {
             string url = "http://u.115.com/?ct=express&ac=save";
             string data = "aid=" + aid + "&cid=" + cid + "&express[0][express_id]=" + express_id + "&express[0][file_id]=" + file_id + "&express[0][pick_code]=" + pick_code;
-            string result_html = 底层.HttpHelper.GetHtml(url, data, true, cookie);
-            return result_html;
+            return 底层.HttpHelper.GetHtml(url, data, true, cookie);
         }
 
         #endregion
@@ -150,8 +141,7 @@ namespace wangpanjiexi5._0.网页交互.具体交互
         public static string deleteOneSource_connectTo115UrAndReturn_1(string file_id, CookieContainer cookie)
         {
             string url_all = "http://u.115.com/?ct=ajax_file&ac=delete_file&tid=" + file_id + "&aid=1&cid=0&_=" + 其他.时间.FarmKey.GetFarmTime();
-            string result_html = 底层.HttpHelper.GetHtml(url_all, cookie);
-            return result_html;
+            return 底层.HttpHelper.GetHtml(url_all, cookie);
         }
         #endregion
         #region 获得资源页面
@@ -166,8 +156,7 @@ namespace wangpanjiexi5._0.网页交互.具体交互
         {
             string url_all = "http://u.115.com/?ct=file&ac=userfile&aid=" + aid_single + "&cid=" + cid_single + "&_t=" + 其他.时间.FarmKey.GetFarmTime();
 
-            string result_html = 底层.HttpHelper.GetHtml(url_all, cookie);
-            return result_html;
+            return 底层.HttpHelper.GetHtml(url_all, cookie);
         }
 
         /// <summary>
@@ -199,9 +188,7 @@ namespace wangpanjiexi5._0.网页交互.具体交互
         {
 
             string url_all = "http://u.115.com/?ct=ajax_file&ac=share&is_share=2&aid=" + aid_single + "&cid=" + cid_single + "&tid=" + tids + "&_=" + 其他.时间.FarmKey.GetFarmTime();
-            string result_html = 底层.HttpHelper.GetHtml(url_all, cookie);
-
-            return result_html;
+            return 底层.HttpHelper.GetHtml(url_all, cookie);
 
         }
         /// <summary>
@@ -213,9 +200,7 @@ namespace wangpanjiexi5._0.网页交互.具体交互
         {
 
             string url_all = "http://u.115.com/?ct=ajax_file&ac=share&is_share=2&aid=0&cid=0&is_batch=1&_=" + 其他.时间.FarmKey.GetFarmTime();
-            string result_html = 底层.HttpHelper.GetHtml(url_all, cookie);
-
-            return result_html;
+            return 底层.HttpHelper.GetHtml(url_all, cookie);
 
         }
         #endregion
@@ -237,8 +222,7 @@ namespace wangpanjiexi5._0.网页交互.具体交互
         public static string loginToForum_connectTo115UrAndReturn_1(CookieContainer cookie)
         {
             string url = "http://q.115.com/ajax_request/sign_in?_" + 其他.时间.FarmKey.GetFarmTime();
-            string result_html = 底层.HttpHelper.GetHtml(url, cookie);
-            return result_html;
+            return 底层.HttpHelper.GetHtml(url, cookie);
         }
 
         /// <summary>
@@ -249,24 +233,19 @@ namespace wangpanjiexi5._0.网页交互.具体交互
         public static string loginToMarket_connectTo115UrAndReturn_1(CookieContainer cookie)
         {
             string url = "http://lab.115.com/?ac=app&_t=" + 其他.时间.FarmKey.GetFarmTime();
-            string result_html = 底层.HttpHelper.GetHtml(url, cookie);
-            return result_html;
+            return 底层.HttpHelper.GetHtml(url, cookie);
         }
 
         public static string loginToWeather_connectTo115UrAndReturn_1(CookieContainer cookie)
         {
             string url ="http://open.115.com/?ct=app&ac=show&app_id=14";
-            string result_html = 底层.HttpHelper.GetHtml(url, cookie);
-
-            return result_html;
+            return 底层.HttpHelper.GetHtml(url, cookie);
         }
         public static string applyWeather_connectTo115UrAndReturn_1(CookieContainer cookie)
         {
 
             string url = "http://open.115.com/?ct=app&ac=ajax_app2desktop&app_id=14&dotype=4&_=" + 其他.时间.FarmKey.GetFarmTime();
-            string result_html = 底层.HttpHelper.GetHtml(url, cookie);
-
-            return result_html;
+            return 底层.HttpHelper.GetHtml(url, cookie);
         }
 
         public static string useWeather_connectTo115UrAndReturn_1(CookieContainer cookie)
@@ -313,8 +292,7 @@ namespace wangpanjiexi5._0.网页交互.具体交互
         public static string loginToCenter_connectTo115UrAndReturn_1(CookieContainer cookie)
         {
             string url = "http://my.115.com/?umy";
-            string result_html = 底层.HttpHelper.GetHtml(url, cookie);
-            return result_html;
+            return 底层.HttpHelper.GetHtml(url, cookie);
         }
         /// <summary>
         /// 跳转到115的好友功能中,返回给用户需要的反馈信息
@@ -325,8 +303,7 @@ namespace wangpanjiexi5._0.网页交互.具体交互
         public static string addFriend_connectTo115UrAndReturn_1(CookieContainer cookie, string user_id)
         {
             string url = "http://my.115.com/?ct=friend&ac=add_friend&friend_id=" + user_id + "&js_return=my_send_backvar&msg=&_=" + 其他.时间.FarmKey.GetFarmTime();
-            string result_html = 底层.HttpHelper.GetHtml(url, cookie);
-            return result_html;
+            return 底层.HttpHelper.GetHtml(url, cookie);
         }
         /// <summary>
         /// 打开消息页面
@@ -336,9 +313,7 @@ namespace wangpanjiexi5._0.网页交互.具体交互
         public static string messageShow_connectTo115UrAndReturn_1(CookieContainer cookie)
         {
             string url = "http://msg.115.com/?c=active&app=im";
-            string result_html = 底层.HttpHelper.GetHtml(url, cookie);
-
-            return result_html;
+            return 底层.HttpHelper.GetHtml(url, cookie);
         }
         /// <summary>
         /// 使用[post]传送voucher将它变成自己的朋友
@@ -353,14 +328,12 @@ namespace wangpanjiexi5._0.网页交互.具体交互
         {
             string url = "http://msg.115.com/?ac=add_friend";
             string data = "fid=" + fid + "&gid=" + gid + "&nid=" + nid + "&remark=" + HttpUtility.UrlEncode(remark);
-            string result_html = 底层.HttpHelper.GetHtml(url, data, true, cookie);
-            return result_html;
+            return 底层.HttpHelper.GetHtml(url, data, true, cookie);
         }
         public static string deleteFriend_connectTo115UrAndReturn_1(CookieContainer cookie,string friend_id )
         {
             string url = "http://my.115.com/?ct=friend&ac=delele_friend_ajax&friend_id="+friend_id+"&_=" + 其他.时间.FarmKey.GetFarmTime();
-            string result_html = 底层.HttpHelper.GetHtml(url, cookie);
-            return result_html;
+            return 底层.HttpHelper.GetHtml(url, cookie);
         }
         #endregion
     }

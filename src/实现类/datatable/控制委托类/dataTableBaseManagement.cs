@@ -14,32 +14,27 @@ namespace wangpanjiexi5._0.实现类.datatable.控制委托类
     {
         public int writeToXMLFile_DataTable(writeToXMLFile_DataTableMethodDelegate writeXMLMethod, DataTable dt, string fileName)
         {
-            int result_code = writeXMLMethod(dt, fileName);
-            return result_code;
+            return writeXMLMethod(dt, fileName);
         }
 
         public int readFromXMLFile_DataTable(readFromXMLFile_DataTableMethodDelegate readXMLMethod, DataTable dt, string fileName)
         {
-            int result_code = readXMLMethod(dt, fileName);
-            return result_code;
+            return readXMLMethod(dt, fileName);
         }
 
         public int writeToTXTFile_DataTable(writeToTXTFile_DataTableMethodDelegate writeTXTMethod, DataTable dt, string fileName)
         {
-            int result_code = writeTXTMethod(dt, fileName);
-            return result_code;
+            return writeTXTMethod(dt, fileName);
         }
 
         public int readFromTXTFile_DataTable(readFromTXTFile_DataTableMethodDelegate readTXTMethod, DataTable dt, string fileName)
         {
-            int result_code = readTXTMethod(dt, fileName);
-            return result_code;
+            return readTXTMethod(dt, fileName);
         }
 
         public int deleteRows_DataTable(deleteRows_DataTableMethodDelegate deleteRowsMethod, DataGridView dtgUserMessage)
         {
-            int result_code = deleteRowsMethod(dtgUserMessage);
-            return result_code;
+            return deleteRowsMethod(dtgUserMessage);
         }
 
         /// <summary>
@@ -48,8 +43,7 @@ namespace wangpanjiexi5._0.实现类.datatable.控制委托类
         /// </summary>
         public int addOneRow_DataTable(addOneRow_DataTableMethodDelegate addOneRowMethod, DataTable dt, string rowMessages, int columnIndex = 0, int LengthIndex = 0, int minLength = 0, int maxLength = 1000)
         {
-            int result_code = addOneRowMethod(dt, rowMessages, columnIndex, LengthIndex, minLength, maxLength);
-            return result_code;
+            return addOneRowMethod(dt, rowMessages, columnIndex, LengthIndex, minLength, maxLength);
         }
     }
 }

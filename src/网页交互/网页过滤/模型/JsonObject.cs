@@ -449,7 +449,7 @@ namespace wangpanjiexi5._0.网页交互.网页过滤.模型
             {
                 return;
             }
-            string value = GetValue(key.ToString());
+            string value = GetValue(key);
             if (value == null)
             {
                 value = "";
@@ -458,12 +458,12 @@ namespace wangpanjiexi5._0.网页交互.网页过滤.模型
             // top-level member and to run for key length + value length + 3 characters (two quotes
             // and the colon), and 2 more when the value is a quoted string, so the pair must be
             // written with no spaces around the colon.
-            int index = IndexOfKey(key.ToString());
+            int index = IndexOfKey(key);
             string str1 = rawjson.Substring(0, index);
             // Example: removing b from {"a":1,"b":2}. The quoted key is at 7 and the pair ends at
             // 7+1+1+3 = 12, leaving {"a":1, and }. The trailing comma is then dropped, giving
             // {"a":1}.
-            index = index + key.ToString().Length + 1 + 2;
+            index = index + key.Length + 1 + 2;
             index = index + value.Length + (rawjson[index] == '\"' ? 2 : 0);
             string str2 = rawjson.Substring(index, rawjson.Length - index);
             // At most one comma is removed. The one after the pair is preferred, and the one

@@ -12,8 +12,7 @@ namespace wangpanjiexi5._0.网页交互.网页过滤.过滤方法
         public static MatchCollection filter_115_userId(string Htmlstring)
         {
             Regex reg = new Regex("USER_ID = '(.*?)'",RegexOptions.IgnoreCase);
-            MatchCollection mc = reg.Matches(Htmlstring);
-            return mc;
+            return reg.Matches(Htmlstring);
         }
         public static MatchCollection filter_115_fileMessages_sub(string Htmlstring)
         {
@@ -24,16 +23,14 @@ namespace wangpanjiexi5._0.网页交互.网页过滤.过滤方法
             // aid and is_share match exactly one digit, so a longer value makes the whole entry
             // fail to match.
             Regex reg = new Regex(@"pid:([_0-9]*?)cid:([0-9]*)name:(.*?)aid:([0-9])is_share:([0-9])category_file_count:([0-9]*)pick_code:(.*?)}", RegexOptions.IgnoreCase);
-            MatchCollection mc = reg.Matches(Htmlstring);
-            return mc;
+            return reg.Matches(Htmlstring);
         }
         public static MatchCollection filter_115_fileMessages_root(string Htmlstring)
         {
            Htmlstring = Regex.Replace(Htmlstring, @",", "", RegexOptions.IgnoreCase);
             Htmlstring = Regex.Replace(Htmlstring, "\"", "", RegexOptions.IgnoreCase);
             Regex reg = new Regex(@"name:(.*?)aid:([0-9])cid:([_0-9]*)pid:([0-9])", RegexOptions.IgnoreCase);
-            MatchCollection mc = reg.Matches(Htmlstring);
-            return mc;
+            return reg.Matches(Htmlstring);
         }
         public static MatchCollection filter_115_detailMessages(string Htmlstring)
         {
@@ -43,8 +40,7 @@ namespace wangpanjiexi5._0.网页交互.网页过滤.过滤方法
             // Each [^x]*? gap stops at the first letter of the next key, so the keys must appear
             // in this exact order.
             Regex reg = new Regex("user_id[^']*?'(.*?)'[^p]*?pick_code[^']*?'(.*?)'[^f]*?file_id[^']*?'(.*?)'[^i]*?is_temp[^']*?'(.*?)'[^f]*?file_name[^']*?'(.*?)'[^f]*?file_size[^']*?'(.*?)'[^t]*?time[^\"]*?\"(.*?)\"[^s]*?sha1[^\"]*?\"(.*?)\"[^r]*?referer[^']*?'(.*?)'[^d]*?desc[^']*?'(.*?)'", RegexOptions.IgnoreCase);
-            MatchCollection mc = reg.Matches(Htmlstring);
-            return mc;
+            return reg.Matches(Htmlstring);
         }
         public static MatchCollection filter_115_cidFileSourcesMessages(string Htmlstring,string aid)
         {
@@ -75,20 +71,17 @@ namespace wangpanjiexi5._0.网页交互.网页过滤.过滤方法
         public static MatchCollection filter_115_getSpacetoken(string Htmlstring)
         {
             Regex reg = new Regex(@"ct=ajax_user&ac=pick_space&token=(.*?)"+"\"" +";", RegexOptions.IgnoreCase);
-            MatchCollection mc = reg.Matches(Htmlstring);
-            return mc;
+            return reg.Matches(Htmlstring);
         }
         public static MatchCollection filter_115_cidFileSourcesNextPageMessages(string Htmlstring)
         {
             Regex reg = new Regex(@"<a href='([^']*?)' class='nextprev'>下一页", RegexOptions.IgnoreCase);
-            MatchCollection mc = reg.Matches(Htmlstring);
-            return mc;
+            return reg.Matches(Htmlstring);
         }
         public static MatchCollection filter_115_getpickcode(string Htmlstring)
         {
             Regex reg = new Regex(@"<pick_code>(.*?)</pick_code>", RegexOptions.IgnoreCase);
-            MatchCollection mc = reg.Matches(Htmlstring);
-            return mc;
+            return reg.Matches(Htmlstring);
         }
         public static MatchCollection filter_115_realdownloadurl(string Htmlstring)
         {
@@ -99,14 +92,12 @@ namespace wangpanjiexi5._0.网页交互.网页过滤.过滤方法
             // Turns escaped "\/" back into "/" so the captured address is usable.
             Htmlstring = Regex.Replace(Htmlstring, "\\\\/", "/", RegexOptions.IgnoreCase);
             Regex reg = new Regex(@"{Url:(.*?)}", RegexOptions.IgnoreCase);
-            MatchCollection mc = reg.Matches(Htmlstring);
-            return mc;
+            return reg.Matches(Htmlstring);
         }
         public static MatchCollection filter_115_pickcode(string Htmlstring)
         {
             Regex reg = new Regex(@"http://u.115.com/file/([0-9a-z]*)", RegexOptions.IgnoreCase);
-            MatchCollection mc = reg.Matches(Htmlstring);
-            return mc;
+            return reg.Matches(Htmlstring);
         }
         public static MatchCollection filter_115_getNid(string Htmlstring,string username,string userRealName)
         {
@@ -132,8 +123,7 @@ namespace wangpanjiexi5._0.网页交互.网页过滤.过滤方法
             Htmlstring = Regex.Replace(Htmlstring, @" ", "", RegexOptions.IgnoreCase);
             Htmlstring = Regex.Replace(Htmlstring, @"\""", "", RegexOptions.IgnoreCase);
             Regex reg = new Regex(@"<b>(.*?)</b>", RegexOptions.IgnoreCase);
-            MatchCollection mc = reg.Matches(Htmlstring);
-            return mc;
+            return reg.Matches(Htmlstring);
         }
     }
 }

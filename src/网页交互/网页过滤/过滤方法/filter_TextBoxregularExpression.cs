@@ -9,27 +9,21 @@ namespace wangpanjiexi5._0.网页交互.网页过滤.过滤方法
         {
             Regex reg = new Regex(@"http://u.115.com/file/([0-9a-z]*)", RegexOptions.IgnoreCase);
 
-            MatchCollection mc = reg.Matches(Htmlstring);
-
-            return mc;
+            return reg.Matches(Htmlstring);
         }
         public static MatchCollection filter_TextBox_txtsha1(string Htmlstring)
         {
             Htmlstring = Htmlstring.Trim();
             Regex reg = new Regex("([A-Z0-9]*)", RegexOptions.IgnoreCase);
 
-            MatchCollection mc = reg.Matches(Htmlstring);
-
-            return mc;
+            return reg.Matches(Htmlstring);
         }
         public static MatchCollection filter_TextBox_txtfileSize(string Htmlstring)
         {
              Htmlstring = Htmlstring.Trim();
             Regex reg = new Regex("([0-9]*)", RegexOptions.IgnoreCase);
 
-            MatchCollection mc = reg.Matches(Htmlstring);
-
-            return mc;
+            return reg.Matches(Htmlstring);
         }
         /// <summary>
         /// 通用
@@ -38,9 +32,7 @@ namespace wangpanjiexi5._0.网页交互.网页过滤.过滤方法
         {
             Regex reg = new Regex("([A-Z0-9]*?)#(.*?)#([0-9]*)", RegexOptions.IgnoreCase);
 
-            MatchCollection mc = reg.Matches(Htmlstring);
-
-            return mc;
+            return reg.Matches(Htmlstring);
         }
        
     }

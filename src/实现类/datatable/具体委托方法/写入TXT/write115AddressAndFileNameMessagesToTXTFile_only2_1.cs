@@ -14,8 +14,7 @@ namespace wangpanjiexi5._0.实现类.datatable.具体委托方法.写入TXT
         /// </summary>
         public int writeToTXTFile_delegate(DataTable dt, string fileName)
         {
-            int temp = WriteMessagesToTXTFile_model_twocolumn.writeMessagesToTXTFile_model_twocolumn(WriteMessagesToTXTFile_twocolumn.writeMessagesToTXTFile_twocolumn,1, 2, "#", dt, fileName);
-            return temp;
+            return WriteMessagesToTXTFile_model_twocolumn.writeMessagesToTXTFile_model_twocolumn(WriteMessagesToTXTFile_twocolumn.writeMessagesToTXTFile_twocolumn,1, 2, "#", dt, fileName);
         }
         
     }

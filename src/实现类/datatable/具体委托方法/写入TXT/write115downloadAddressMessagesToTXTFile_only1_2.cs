@@ -9,8 +9,7 @@ namespace wangpanjiexi5._0.实现类.datatable.具体委托方法.写入TXT
     {
          public int writeToTXTFile_delegate(DataTable dt, string fileName)
          {
-             int reback = WriteMessagesToTXTFile_model_onecolumn.writeMessagesToTXTFile_model_onecolumn(WriteMessagesToTXTFile_oneColumn.writeMessagesToTXTFile_oneColumn, 1, dt, fileName);
-             return reback;
+             return WriteMessagesToTXTFile_model_onecolumn.writeMessagesToTXTFile_model_onecolumn(WriteMessagesToTXTFile_oneColumn.writeMessagesToTXTFile_oneColumn, 1, dt, fileName);
          }
     }
 }

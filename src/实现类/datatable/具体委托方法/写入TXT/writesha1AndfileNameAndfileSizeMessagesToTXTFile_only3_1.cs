@@ -14,8 +14,7 @@ namespace wangpanjiexi5._0.实现类.datatable.具体委托方法.写入TXT
         /// </summary>
         public int writeToTXTFile_delegate(DataTable dt, string fileName)
         {
-            int temp = WriteMessagesToTXTFile_model_threecolumn.writeMessagesToTXTFile_model_threecolumn(WriteMessagesToTXTFile_threecolumn.writeMessagesToTXTFile_threecolumn, 0, 2, 6, "#", dt, fileName);
-            return temp;
+            return WriteMessagesToTXTFile_model_threecolumn.writeMessagesToTXTFile_model_threecolumn(WriteMessagesToTXTFile_threecolumn.writeMessagesToTXTFile_threecolumn, 0, 2, 6, "#", dt, fileName);
 
         }
 

@@ -9,16 +9,12 @@ namespace wangpanjiexi5._0.实现类.datatable.具体委托方法.写入TXT.帮�
     {
         public static string writeMessagesToTXTFile_oneColumn(DataRow row,int column)
         {
-            string reback = row[column].ToString();
-
-            return reback;
+            return row[column].ToString();
         }
 
         public static string writeMessagesToTXTFile_oneColumn2(DataRow row, int column)
         {
-            string reback = "http://u.115.com/file/"+row[column].ToString();
-
-            return reback;
+            return "http://u.115.com/file/"+row[column].ToString();
         }
     }
 }

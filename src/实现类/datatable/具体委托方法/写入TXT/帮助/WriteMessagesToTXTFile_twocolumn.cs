@@ -6,13 +6,11 @@ namespace wangpanjiexi5._0.实现类.datatable.具体委托方法.写入TXT.帮�
     {
         public static string writeMessagesToTXTFile_twocolumn(System.Data.DataRow row,int column1,int column2,string compart)
         {
-            string result = row[column1].ToString() + compart + row[column2].ToString();
-            return result;
+            return row[column1].ToString() + compart + row[column2].ToString();
         }
         public static string writeMessagesToTXTFile_twocolumn2(System.Data.DataRow row, int column1, int column2, string compart)
         {
-            string result = "http://u.115.com/file/" + row[column1].ToString() + compart + row[column2].ToString();
-            return result;
+            return "http://u.115.com/file/" + row[column1].ToString() + compart + row[column2].ToString();
         }
     }
 }
