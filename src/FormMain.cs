@@ -786,9 +786,9 @@ namespace wangpanjiexi5._0
 
         #endregion (1)
 
-        #region 消息发送 （准备完成）-dc
+        #region 消息发送
 
-        #region 连接地址解析方法207 dcfg (2)
+        #region 连接地址解析方法 (2)
 
         private void addressformany_changelbfm_0(TextBox rtboxInfo)
         {
@@ -802,7 +802,7 @@ namespace wangpanjiexi5._0
 
         #endregion (2)
 
-        #region 强制解析方法1153 dc (2)
+        #region 强制解析方法 (2)
 
         private void enforceMamy_changelbfm_0(TextBox rtboxInfo)
         {
@@ -1124,7 +1124,7 @@ namespace wangpanjiexi5._0
 
         #endregion (2)
 
-        #region 消息提示 -file -3开始 dc dcf (2)
+        #region 消息提示 -file (2)
 
         #region 写入 (3)
 
@@ -1207,7 +1207,7 @@ namespace wangpanjiexi5._0
 
         #endregion (2)
 
-        #region 消息提示 -datatable （8）dc dcf
+        #region 消息提示 -datatable
 
         #region 消息提示 -datatable -总 （2）
 
@@ -1282,7 +1282,7 @@ namespace wangpanjiexi5._0
 
         #endregion (2)
 
-        #region 消息提示 -datatable -附加方法（para步增加）（4） if
+        #region 消息提示 -datatable -附加方法 （4）
 
         #region 增加一行
 
