@@ -37,7 +37,7 @@ namespace wangpanjiexi5._0
         private const int WM_VSCROLL = 277;
 
         [System.Runtime.InteropServices.DllImport("wininet.dll")]
-        public extern static bool InternetGetConnectedState(out int conState, int reder);
+        public extern static bool InternetGetConnectedState(out int conState, int reserved);
 
         [System.Runtime.InteropServices.DllImport("User32.dll")]
         private static extern int SendMessage(

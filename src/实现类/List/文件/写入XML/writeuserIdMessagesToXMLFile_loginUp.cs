@@ -8,9 +8,9 @@ namespace wangpanjiexi5._0.实现类.List.文件.写入XML
 {
     class writeuserIdMessagesToXMLFile_loginUp
     {
-        public static int writeToXMLFile_List(user_login_messages user_base_messages1, string fileName)
+        public static int writeToXMLFile_List(user_login_messages user_login_messages1, string fileName)
         {
-            if (user_base_messages1.user_id == string.Empty)
+            if (user_login_messages1.user_id == string.Empty)
             {
                 return 1;//账户信息不完整
             }
@@ -44,7 +44,7 @@ namespace wangpanjiexi5._0.实现类.List.文件.写入XML
                 {
                     //将节点转换为元素，便于得到节点的属性值   
                     XmlElement xe = (XmlElement)xn;
-                    if (xe.GetAttribute("用户ID") == user_base_messages1.user_id)
+                    if (xe.GetAttribute("用户ID") == user_login_messages1.user_id)
                     {
                         mysign = 1;
                         break;
@@ -53,12 +53,12 @@ namespace wangpanjiexi5._0.实现类.List.文件.写入XML
                 if (mysign == 0)
                 {//用户ID不重复
                     XmlElement xe1 = xmlDoc.CreateElement("账号");
-                    xe1.SetAttribute("用户ID", user_base_messages1.user_id);
+                    xe1.SetAttribute("用户ID", user_login_messages1.user_id);
                     XmlElement xesub1 = xmlDoc.CreateElement("用户名");
-                    xesub1.InnerText = user_base_messages1.username;
+                    xesub1.InnerText = user_login_messages1.username;
                     xe1.AppendChild(xesub1);  
                     XmlElement xesub2 = xmlDoc.CreateElement("密码");
-                    xesub2.InnerText = 其他.格式化转换.passwordProtect.protect(user_base_messages1.password);
+                    xesub2.InnerText = 其他.格式化转换.passwordProtect.protect(user_login_messages1.password);
                     xe1.AppendChild(xesub2);   
 
                     root.AppendChild(xe1);
