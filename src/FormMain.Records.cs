@@ -110,10 +110,6 @@ namespace wangpanjiexi5._0
         }
         private void getRecordSources(DataTable dt, TextBox rtboxInfo1)
         {
-            MethodInvoker methodinvoker_00 = null;
-            MethodInvoker methodinvoker_0 = null;
-            MethodInvoker methodinvoker_1 = null;
-            MethodInvoker methodinvoker_2 = null;
             // Clone copies only the schema, so the filtered rows land in a table with the same
             // columns. If select1 is not 0, 1 or 2, the export gets this empty table.
             DataTable dt_linshi = dt.Clone();
@@ -183,76 +179,60 @@ namespace wangpanjiexi5._0
                 switch (select2)
                 {
                     case 0:
-                        if (methodinvoker_00 == null)
+                        this.Invoke(new MethodInvoker(() =>
                         {
-                            methodinvoker_00 = new MethodInvoker(() =>
+                            writeToTXTFile = new write115downloadAddressMessagesToTXTFile_only1_3();
+                            int add = dataTable_control.writeToTXTFile_DataTable(new 接口.datatable接口.writeToTXTFile_DataTableMethodDelegate(writeToTXTFile.writeToTXTFile_delegate), dt_linshi, allFileNames.write115downloadAddressMessagesToTXTFile_only1_1_file_txt);
+                            writeFile_retunMessage_decide(add, allFileNames.write115downloadAddressMessagesToTXTFile_only1_1_file_txt, rtboxInfo4);
+                            // The text file is opened only when the writer returns a non-zero
+                            // result.
+                            if (add != 0)
                             {
-                                writeToTXTFile = new write115downloadAddressMessagesToTXTFile_only1_3();
-                                int add = dataTable_control.writeToTXTFile_DataTable(new 接口.datatable接口.writeToTXTFile_DataTableMethodDelegate(writeToTXTFile.writeToTXTFile_delegate), dt_linshi, allFileNames.write115downloadAddressMessagesToTXTFile_only1_1_file_txt);
-                                writeFile_retunMessage_decide(add, allFileNames.write115downloadAddressMessagesToTXTFile_only1_1_file_txt, rtboxInfo4);
-                                // The text file is opened only when the writer returns a non-zero
-                                // result.
-                                if (add != 0)
-                                {
-                                    System.Diagnostics.Process.Start(allFileNames.write115downloadAddressMessagesToTXTFile_only1_1_file_txt);
-                                }
-                            });
-                        }
-                        this.Invoke(methodinvoker_00);
+                                System.Diagnostics.Process.Start(allFileNames.write115downloadAddressMessagesToTXTFile_only1_1_file_txt);
+                            }
+                        }));
                         break;
                     case 1:
-                        if (methodinvoker_0 == null)
+                        this.Invoke(new MethodInvoker(() =>
                         {
-                            methodinvoker_0 = new MethodInvoker(() =>
+                            writeToTXTFile = new write115AddressAndFileNameMessagesToTXTFile_only2_2();
+                            int add = dataTable_control.writeToTXTFile_DataTable(new 接口.datatable接口.writeToTXTFile_DataTableMethodDelegate(writeToTXTFile.writeToTXTFile_delegate), dt_linshi, allFileNames.write115AddressAndFileNameMessagesToTXTFile_only2_1_file_txt);
+                            writeFile_retunMessage_decide(add, allFileNames.write115AddressAndFileNameMessagesToTXTFile_only2_1_file_txt, rtboxInfo4);
+                            if (add != 0)
                             {
-                                writeToTXTFile = new write115AddressAndFileNameMessagesToTXTFile_only2_2();
-                                int add = dataTable_control.writeToTXTFile_DataTable(new 接口.datatable接口.writeToTXTFile_DataTableMethodDelegate(writeToTXTFile.writeToTXTFile_delegate), dt_linshi, allFileNames.write115AddressAndFileNameMessagesToTXTFile_only2_1_file_txt);
-                                writeFile_retunMessage_decide(add, allFileNames.write115AddressAndFileNameMessagesToTXTFile_only2_1_file_txt, rtboxInfo4);
-                                if (add != 0)
-                                {
-                                    System.Diagnostics.Process.Start(allFileNames.write115AddressAndFileNameMessagesToTXTFile_only2_1_file_txt);
-                                }
-                            });
-                        }
-                        this.Invoke(methodinvoker_0);
+                                System.Diagnostics.Process.Start(allFileNames.write115AddressAndFileNameMessagesToTXTFile_only2_1_file_txt);
+                            }
+                        }));
                         break;
                     case 2:
-                        if (methodinvoker_1 == null)
+                        this.Invoke(new MethodInvoker(() =>
                         {
-                            methodinvoker_1 = new MethodInvoker(() =>
+                            writeToTXTFile = new writesha1AndfileNameAndfileSizeMessagesToTXTFile_only3_1();
+                            int add = dataTable_control.writeToTXTFile_DataTable(new 接口.datatable接口.writeToTXTFile_DataTableMethodDelegate(writeToTXTFile.writeToTXTFile_delegate), dt_linshi, allFileNames.sha1FileNameFizeSize_file_txt);
+                            writeFile_retunMessage_decide(add, allFileNames.sha1FileNameFizeSize_file_txt, rtboxInfo4);
+                            if (add != 0)
                             {
-                                writeToTXTFile = new writesha1AndfileNameAndfileSizeMessagesToTXTFile_only3_1();
-                                int add = dataTable_control.writeToTXTFile_DataTable(new 接口.datatable接口.writeToTXTFile_DataTableMethodDelegate(writeToTXTFile.writeToTXTFile_delegate), dt_linshi, allFileNames.sha1FileNameFizeSize_file_txt);
-                                writeFile_retunMessage_decide(add, allFileNames.sha1FileNameFizeSize_file_txt, rtboxInfo4);
-                                if (add != 0)
-                                {
-                                    System.Diagnostics.Process.Start(allFileNames.sha1FileNameFizeSize_file_txt);
-                                }
-                            });
-                        }
-                        this.Invoke(methodinvoker_1);
+                                System.Diagnostics.Process.Start(allFileNames.sha1FileNameFizeSize_file_txt);
+                            }
+                        }));
                         break;
                     case 3:
-                        if (methodinvoker_2 == null)
+                        this.Invoke(new MethodInvoker(() =>
                         {
-                            methodinvoker_2 = new MethodInvoker(() =>
+                            // The save dialog has to run on the UI thread. A null path means
+                            // the dialog gave no file, so nothing is written.
+                            allFileNames.sources_file_xml = fileDialog_control.saveFileDialog_sources_file(saveFileDialog1, allFileNames.sources_file_xml);
+                            if (allFileNames.sources_file_xml != null)
                             {
-                                // The save dialog has to run on the UI thread. A null path means
-                                // the dialog gave no file, so nothing is written.
-                                allFileNames.sources_file_xml = fileDialog_control.saveFileDialog_sources_file(saveFileDialog1, allFileNames.sources_file_xml);
-                                if (allFileNames.sources_file_xml != null)
+                                writeToXMLFile = new writeDetailMessagesToXMLFile();
+                                int add = dataTable_control.writeToXMLFile_DataTable(new 接口.datatable接口.writeToXMLFile_DataTableMethodDelegate(writeToXMLFile.writeToXMLFile_delegate), dt_linshi, allFileNames.sources_file_xml);
+                                writeFile_retunMessage_decide(add, allFileNames.sources_file_xml, rtboxInfo4);
+                                if (add != 0)
                                 {
-                                    writeToXMLFile = new writeDetailMessagesToXMLFile();
-                                    int add = dataTable_control.writeToXMLFile_DataTable(new 接口.datatable接口.writeToXMLFile_DataTableMethodDelegate(writeToXMLFile.writeToXMLFile_delegate), dt_linshi, allFileNames.sources_file_xml);
-                                    writeFile_retunMessage_decide(add, allFileNames.sources_file_xml, rtboxInfo4);
-                                    if (add != 0)
-                                    {
-                                        System.Diagnostics.Process.Start(allFileNames.sources_file_xml);
-                                    }
+                                    System.Diagnostics.Process.Start(allFileNames.sources_file_xml);
                                 }
-                            });
-                        }
-                        this.Invoke(methodinvoker_2);
+                            }
+                        }));
                         break;
                 }
             }

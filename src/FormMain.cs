@@ -495,26 +495,18 @@ namespace wangpanjiexi5._0
         /// <param name="msg"></param>
         private void ChangeTSSL(string msg)
         {
-            MethodInvoker method = null;
-
             //此条件判断是否比较好,放在线程下
             if (this.IsHandleCreated)
             {
-                if (method == null)
-                {
-                    //初始化 事件为无参，开启null判断语法糖
-                    method = new MethodInvoker(() =>
-                    {
-                        //修改窗体label文字
-                        tsslMsg.Text = msg;
-
-                        return;
-                    });
-                }
-
                 // This is reached only once the form has a handle. Status messages sent before
                 // that are dropped instead of throwing from Invoke.
-                this.Invoke(method);
+                this.Invoke(new MethodInvoker(() =>
+                {
+                    //修改窗体label文字
+                    tsslMsg.Text = msg;
+
+                    return;
+                }));
             }
         }
 

@@ -338,8 +338,7 @@ namespace wangpanjiexi5._0.网页交互.网页过滤.模型
             {
                 return null;
             }
-            JsonObject json = new JsonObject(item);
-            return json;
+            return new JsonObject(item);
         }
 
         public JsonObject GetCollection(string key)
